@@ -1,0 +1,11 @@
+namespace LanroRix
+{
+    class WebComunication
+    {
+        public WebComunication()
+        {
+        
+        }
+
+    }
+}
