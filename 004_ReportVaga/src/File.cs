@@ -10,6 +10,7 @@ namespace ReportVaga
 {
     class Program
     {
+        [STAThread]
         static void Main(string[] args)
         {
 
