@@ -39,7 +39,7 @@ namespace LanroRix
             return controlNumber == Convert.ToInt32(oib.Substring(10, 1));
         }
 
-        public static string GetKey(string name, RegistryValueKind kind = RegistryValueKind.String, object value2 = null)
+        public static string GetKey(string name, RegistryValueKind kind = RegistryValueKind.String, object value2 = null, string subKey = "")
         {
             try
             {
@@ -47,14 +47,14 @@ namespace LanroRix
                 {
                     return "";
                 }
-                object result = Registry.CurrentUser.CreateSubKey(RegistryHandler.regSubKey + RegistryHandler.regSubAppName).GetValue(name);
+                object result = Registry.CurrentUser.CreateSubKey(RegistryHandler.regSubKey + RegistryHandler.regSubAppName + subKey).GetValue(name);
                 if (result != null)
                     return result.ToString();
                 else
                 {
                     if (kind != RegistryValueKind.None && value2 != null)
                     {
-                        SetKey(name, value2, kind);
+                        SetKey(name, value2, kind, subKey);
                         return value2.ToString();
                     }
                     else
@@ -109,7 +109,7 @@ namespace LanroRix
             return true;
         }
 
-        public static void SetKey(string name, object value, RegistryValueKind kind)
+        public static void SetKey(string name, object value, RegistryValueKind kind, string subKey = "")
         {
             try
             {
@@ -117,7 +117,7 @@ namespace LanroRix
                 {
                     return;
                 }
-                Registry.CurrentUser.CreateSubKey(RegistryHandler.regSubKey + RegistryHandler.regSubAppName).SetValue(name, value, kind);
+                Registry.CurrentUser.CreateSubKey(RegistryHandler.regSubKey + RegistryHandler.regSubAppName + subKey).SetValue(name, value, kind);
             }
             catch (Exception)
             {
@@ -141,9 +141,10 @@ namespace LanroRix
             }
         }
 
-        public static string GenerateSQLConnectionString(string server, string db, string username = "", string password = "")
+        public static string GenerateSQLConnectionString(string server, string db, string username = "", string password = "", int timeout = 0)
         {
-            return "Data Source=" + server + ";Initial Catalog=" + db + ";User id=" + username + ";Password=" + password + ";";
+            return "Data Source=" + server + ";Initial Catalog=" + db + ";User id=" + username + ";Password=" + password + ";"
+                + (timeout > 0 ? "Connect Timeout=" + timeout + ";" : "");
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using LanroRix;
 using PrinoMex.LoginAndStuff;
-using static LanroRix.LanroRix;
 
 namespace PrinoMex
 {

@@ -15,8 +15,8 @@ namespace PrinoMex
     public partial class PlaceFinPrijenos : UserControl
     {
         /// <summary>
-        /// This is the same dataset instance held by PlFinStatics.args, so rows added here are
-        /// visible to everything else that reads args.dataSet.
+        /// Taken from PlFinStatics.args when the control is built. Choosing another calculation
+        /// replaces args.dataSet, so validation and posting read args.dataSet, not this field.
         /// </summary>
         PrinoMexDataSet dataSet = PrinoMex.PlaceUFinancijsko.PlFinStatics.args.dataSet;
         private BackgroundWorker bw = new System.ComponentModel.BackgroundWorker();
@@ -128,7 +128,7 @@ namespace PrinoMex
             {
                 if (!PrinoMex.PlaceUFinancijsko.PlFinStatics.EvvarenNGFin)
                 {
-                    PrinoMexDataSet.TEMELJNICERow temeljnica = dataSet.TEMELJNICE.NewTEMELJNICERow();
+                    PrinoMexDataSet.TEMELJNICERow temeljnica = args.dataSet.TEMELJNICE.NewTEMELJNICERow();
                     AppendStatusText("Pripremam spajanje...");
                     temeljniceTA.Connection = args.SQLConnection;
                     TAAvevfk.Connection = args.SQLConnection;
@@ -242,7 +242,7 @@ namespace PrinoMex
                     temeljnica.ZADNJI_RBR = 0;
                     temeljnica.SIFRA_RADNIKA = args.UserLoggedInID;
                     temeljnica.REFVRSTA_UNOSA = "TE";
-                    dataSet.TEMELJNICE.AddTEMELJNICERow(temeljnica);
+                    args.dataSet.TEMELJNICE.AddTEMELJNICERow(temeljnica);
                     // The header is saved first with zero totals. Totals and the last line number
                     // are written by a later update, once the lines exist.
                     temeljniceTA.Update(temeljnica);
@@ -606,9 +606,7 @@ namespace PrinoMex
                 StringBuilder sb = new StringBuilder();
                 int saldaKontiNemajuPartner = 0;
                 bool finKontiSaPartner = false;
-                // This reads the control's dataSet field, which btnOsvjezi_Click can replace with
-                // an empty set.
-                foreach (PrinoMexDataSet.PlaceFinancijskoRow item in dataSet.PlaceFinancijsko)
+                foreach (PrinoMexDataSet.PlaceFinancijskoRow item in args.dataSet.PlaceFinancijsko)
                 {
                     if (item.IsSaldaKontiPotr)
                     {
@@ -715,6 +713,7 @@ namespace PrinoMex
             try
             {
                 Cursor = Cursors.WaitCursor;
+                panelZamracenje.Visible = true;
                 // Clicking again while posting is still running makes RunWorkerAsync throw. The
                 // catch below then resets the cursor.
                 bw.RunWorkerAsync();

@@ -20,7 +20,7 @@ namespace PrinoMex
             System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode(SepaXML);
             System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("PlaceUFinancijsko");
             System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode(Calrara);
-            System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode(CalraraVELVEVANIzvoz);
+            System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode(CalraraOVSIzvoz);
             System.Windows.Forms.TreeNode treeNode7 = new System.Windows.Forms.TreeNode(GeneriranjeUgovora);
             System.Windows.Forms.TreeNode treeNode8 = new System.Windows.Forms.TreeNode(Vaga);
             System.Windows.Forms.TreeNode treeNode9 = new System.Windows.Forms.TreeNode("Evvaren terminal");
@@ -95,9 +95,9 @@ namespace PrinoMex
             this.panel4 = new System.Windows.Forms.Panel();
             this.label15 = new System.Windows.Forms.Label();
             this.pnlCalraraUvoz = new System.Windows.Forms.Panel();
-            this.btnPretraziVELVEVANLokUvoza = new System.Windows.Forms.Button();
+            this.btnPretraziOVSLokUvoza = new System.Windows.Forms.Button();
             this.label26 = new System.Windows.Forms.Label();
-            this.txtVELVEVANCalraraUvozLOKacija = new System.Windows.Forms.TextBox();
+            this.txtOVSCalraraUvozLOKacija = new System.Windows.Forms.TextBox();
             this.numPackList = new System.Windows.Forms.NumericUpDown();
             this.label22 = new System.Windows.Forms.Label();
             this.numAtrubuti = new System.Windows.Forms.NumericUpDown();
@@ -113,24 +113,24 @@ namespace PrinoMex
             this.txtCalraraServer = new System.Windows.Forms.TextBox();
             this.panel5 = new System.Windows.Forms.Panel();
             this.label17 = new System.Windows.Forms.Label();
-            this.pnlCalraraVELVEVANIzvoz = new System.Windows.Forms.Panel();
+            this.pnlCalraraOVSIzvoz = new System.Windows.Forms.Panel();
             this.chkDromosAutom = new System.Windows.Forms.CheckBox();
             this.btnPonistiLokacijuDromosBAT = new System.Windows.Forms.Button();
             this.btnOdabirBATDRomos = new System.Windows.Forms.Button();
             this.label33 = new System.Windows.Forms.Label();
-            this.txtVELVEVANDromosBAT = new System.Windows.Forms.TextBox();
+            this.txtOVSDromosBAT = new System.Windows.Forms.TextBox();
             this.label24 = new System.Windows.Forms.Label();
-            this.txtVELVEVANIzvozPrefiksDatoteke = new System.Windows.Forms.TextBox();
-            this.btnPonitiVELVEVANExportLokaciju = new System.Windows.Forms.Button();
-            this.btnOdaberiVELVEVANExportLokacija = new System.Windows.Forms.Button();
+            this.txtOVSIzvozPrefiksDatoteke = new System.Windows.Forms.TextBox();
+            this.btnPonitiOVSExportLokaciju = new System.Windows.Forms.Button();
+            this.btnOdaberiOVSExportLokacija = new System.Windows.Forms.Button();
             this.label25 = new System.Windows.Forms.Label();
-            this.txtCalraraVELVEVANIzvozLokacija = new System.Windows.Forms.TextBox();
+            this.txtCalraraOVSIzvozLokacija = new System.Windows.Forms.TextBox();
             this.label23 = new System.Windows.Forms.Label();
-            this.txtVELVEVANIzvozStoreID = new System.Windows.Forms.TextBox();
+            this.txtOVSIzvozStoreID = new System.Windows.Forms.TextBox();
             this.label28 = new System.Windows.Forms.Label();
-            this.txtVELVEVANIzvozEvvarenPOSBaza = new System.Windows.Forms.TextBox();
+            this.txtOVSIzvozEvvarenPOSBaza = new System.Windows.Forms.TextBox();
             this.label29 = new System.Windows.Forms.Label();
-            this.txtVELVEVANIzvozEvvarenPOSServer = new System.Windows.Forms.TextBox();
+            this.txtOVSIzvozEvvarenPOSServer = new System.Windows.Forms.TextBox();
             this.panel7 = new System.Windows.Forms.Panel();
             this.label30 = new System.Windows.Forms.Label();
             this.panel8 = new System.Windows.Forms.Panel();
@@ -261,7 +261,7 @@ namespace PrinoMex
             ((System.ComponentModel.ISupportInitialize)(this.numArtikli)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numGrupe)).BeginInit();
             this.panel5.SuspendLayout();
-            this.pnlCalraraVELVEVANIzvoz.SuspendLayout();
+            this.pnlCalraraOVSIzvoz.SuspendLayout();
             this.panel7.SuspendLayout();
             this.panel8.SuspendLayout();
             this.pnlGenUgovora.SuspendLayout();
@@ -299,8 +299,8 @@ namespace PrinoMex
             treeNode4.Text = "PlaceUFinancijsko";
             treeNode5.Name = Calrara;
             treeNode5.Text = Calrara;
-            treeNode6.Name = CalraraVELVEVANIzvoz;
-            treeNode6.Text = CalraraVELVEVANIzvoz;
+            treeNode6.Name = CalraraOVSIzvoz;
+            treeNode6.Text = CalraraOVSIzvoz;
             treeNode7.Name = GeneriranjeUgovora;
             treeNode7.Text = GeneriranjeUgovora;
             treeNode8.Name = Vaga;
@@ -333,7 +333,6 @@ namespace PrinoMex
             treeNode18});
             this.treeView.Size = new System.Drawing.Size(176, 318);
             this.treeView.TabIndex = 27;
-            this.treeView.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView_AfterSelect);
             // 
             // btnOdustani
             // 
@@ -842,9 +841,9 @@ namespace PrinoMex
             // pnlCalraraUvoz
             // 
             this.pnlCalraraUvoz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlCalraraUvoz.Controls.Add(this.btnPretraziVELVEVANLokUvoza);
+            this.pnlCalraraUvoz.Controls.Add(this.btnPretraziOVSLokUvoza);
             this.pnlCalraraUvoz.Controls.Add(this.label26);
-            this.pnlCalraraUvoz.Controls.Add(this.txtVELVEVANCalraraUvozLOKacija);
+            this.pnlCalraraUvoz.Controls.Add(this.txtOVSCalraraUvozLOKacija);
             this.pnlCalraraUvoz.Controls.Add(this.numPackList);
             this.pnlCalraraUvoz.Controls.Add(this.label22);
             this.pnlCalraraUvoz.Controls.Add(this.numAtrubuti);
@@ -864,21 +863,21 @@ namespace PrinoMex
             this.pnlCalraraUvoz.Size = new System.Drawing.Size(449, 316);
             this.pnlCalraraUvoz.TabIndex = 90;
             // 
-            // btnPretraziVELVEVANLokUvoza
+            // btnPretraziOVSLokUvoza
             // 
-            this.btnPretraziVELVEVANLokUvoza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPretraziVELVEVANLokUvoza.BackColor = System.Drawing.Color.Gray;
-            this.btnPretraziVELVEVANLokUvoza.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnPretraziVELVEVANLokUvoza.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnPretraziVELVEVANLokUvoza.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.btnPretraziVELVEVANLokUvoza.ForeColor = System.Drawing.Color.White;
-            this.btnPretraziVELVEVANLokUvoza.Location = new System.Drawing.Point(131, 99);
-            this.btnPretraziVELVEVANLokUvoza.Name = "btnPretraziVELVEVANLokUvoza";
-            this.btnPretraziVELVEVANLokUvoza.Size = new System.Drawing.Size(95, 25);
-            this.btnPretraziVELVEVANLokUvoza.TabIndex = 100;
-            this.btnPretraziVELVEVANLokUvoza.Text = "Odaberi...";
-            this.btnPretraziVELVEVANLokUvoza.UseVisualStyleBackColor = false;
-            this.btnPretraziVELVEVANLokUvoza.Click += new System.EventHandler(this.btnPretraziVELVEVANLokUvoza_Click);
+            this.btnPretraziOVSLokUvoza.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPretraziOVSLokUvoza.BackColor = System.Drawing.Color.Gray;
+            this.btnPretraziOVSLokUvoza.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnPretraziOVSLokUvoza.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPretraziOVSLokUvoza.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnPretraziOVSLokUvoza.ForeColor = System.Drawing.Color.White;
+            this.btnPretraziOVSLokUvoza.Location = new System.Drawing.Point(131, 99);
+            this.btnPretraziOVSLokUvoza.Name = "btnPretraziOVSLokUvoza";
+            this.btnPretraziOVSLokUvoza.Size = new System.Drawing.Size(95, 25);
+            this.btnPretraziOVSLokUvoza.TabIndex = 100;
+            this.btnPretraziOVSLokUvoza.Text = "Odaberi...";
+            this.btnPretraziOVSLokUvoza.UseVisualStyleBackColor = false;
+            this.btnPretraziOVSLokUvoza.Click += new System.EventHandler(this.btnPretraziOVSLokUvoza_Click);
             // 
             // label26
             // 
@@ -889,14 +888,14 @@ namespace PrinoMex
             this.label26.TabIndex = 100;
             this.label26.Text = "Lokacija foldera uvoza:";
             // 
-            // txtVELVEVANCalraraUvozLOKacija
+            // txtOVSCalraraUvozLOKacija
             // 
-            this.txtVELVEVANCalraraUvozLOKacija.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANCalraraUvozLOKacija.Location = new System.Drawing.Point(131, 129);
-            this.txtVELVEVANCalraraUvozLOKacija.Multiline = true;
-            this.txtVELVEVANCalraraUvozLOKacija.Name = "txtVELVEVANCalraraUvozLOKacija";
-            this.txtVELVEVANCalraraUvozLOKacija.Size = new System.Drawing.Size(291, 48);
-            this.txtVELVEVANCalraraUvozLOKacija.TabIndex = 99;
+            this.txtOVSCalraraUvozLOKacija.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSCalraraUvozLOKacija.Location = new System.Drawing.Point(131, 129);
+            this.txtOVSCalraraUvozLOKacija.Multiline = true;
+            this.txtOVSCalraraUvozLOKacija.Name = "txtOVSCalraraUvozLOKacija";
+            this.txtOVSCalraraUvozLOKacija.Size = new System.Drawing.Size(291, 48);
+            this.txtOVSCalraraUvozLOKacija.TabIndex = 99;
             // 
             // numPackList
             // 
@@ -1046,31 +1045,31 @@ namespace PrinoMex
             this.label17.TabIndex = 0;
             this.label17.Text = "Calrara uvoz/ izvoz";
             // 
-            // pnlCalraraVELVEVANIzvoz
+            // pnlCalraraOVSIzvoz
             // 
-            this.pnlCalraraVELVEVANIzvoz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.chkDromosAutom);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.btnPonistiLokacijuDromosBAT);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.btnOdabirBATDRomos);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label33);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtVELVEVANDromosBAT);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label24);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtVELVEVANIzvozPrefiksDatoteke);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.btnPonitiVELVEVANExportLokaciju);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.btnOdaberiVELVEVANExportLokacija);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label25);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtCalraraVELVEVANIzvozLokacija);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label23);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtVELVEVANIzvozStoreID);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label28);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtVELVEVANIzvozEvvarenPOSBaza);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.label29);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.txtVELVEVANIzvozEvvarenPOSServer);
-            this.pnlCalraraVELVEVANIzvoz.Controls.Add(this.panel7);
-            this.pnlCalraraVELVEVANIzvoz.Location = new System.Drawing.Point(191, 12);
-            this.pnlCalraraVELVEVANIzvoz.Name = "pnlCalraraVELVEVANIzvoz";
-            this.pnlCalraraVELVEVANIzvoz.Size = new System.Drawing.Size(449, 316);
-            this.pnlCalraraVELVEVANIzvoz.TabIndex = 99;
+            this.pnlCalraraOVSIzvoz.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.chkDromosAutom);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.btnPonistiLokacijuDromosBAT);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.btnOdabirBATDRomos);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label33);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtOVSDromosBAT);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label24);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtOVSIzvozPrefiksDatoteke);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.btnPonitiOVSExportLokaciju);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.btnOdaberiOVSExportLokacija);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label25);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtCalraraOVSIzvozLokacija);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label23);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtOVSIzvozStoreID);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label28);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtOVSIzvozEvvarenPOSBaza);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.label29);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.txtOVSIzvozEvvarenPOSServer);
+            this.pnlCalraraOVSIzvoz.Controls.Add(this.panel7);
+            this.pnlCalraraOVSIzvoz.Location = new System.Drawing.Point(191, 12);
+            this.pnlCalraraOVSIzvoz.Name = "pnlCalraraOVSIzvoz";
+            this.pnlCalraraOVSIzvoz.Size = new System.Drawing.Size(449, 316);
+            this.pnlCalraraOVSIzvoz.TabIndex = 99;
             // 
             // chkDromosAutom
             // 
@@ -1122,15 +1121,15 @@ namespace PrinoMex
             this.label33.TabIndex = 101;
             this.label33.Text = "Lokacija BAT datoteke za pokretanje servisa DROMOS";
             // 
-            // txtVELVEVANDromosBAT
+            // txtOVSDromosBAT
             // 
-            this.txtVELVEVANDromosBAT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANDromosBAT.Location = new System.Drawing.Point(140, 221);
-            this.txtVELVEVANDromosBAT.Multiline = true;
-            this.txtVELVEVANDromosBAT.Name = "txtVELVEVANDromosBAT";
-            this.txtVELVEVANDromosBAT.ReadOnly = true;
-            this.txtVELVEVANDromosBAT.Size = new System.Drawing.Size(229, 23);
-            this.txtVELVEVANDromosBAT.TabIndex = 100;
+            this.txtOVSDromosBAT.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSDromosBAT.Location = new System.Drawing.Point(140, 221);
+            this.txtOVSDromosBAT.Multiline = true;
+            this.txtOVSDromosBAT.Name = "txtOVSDromosBAT";
+            this.txtOVSDromosBAT.ReadOnly = true;
+            this.txtOVSDromosBAT.Size = new System.Drawing.Size(229, 23);
+            this.txtOVSDromosBAT.TabIndex = 100;
             // 
             // label24
             // 
@@ -1141,43 +1140,43 @@ namespace PrinoMex
             this.label24.TabIndex = 98;
             this.label24.Text = "Prefiks datoteke izvoza:";
             // 
-            // txtVELVEVANIzvozPrefiksDatoteke
+            // txtOVSIzvozPrefiksDatoteke
             // 
-            this.txtVELVEVANIzvozPrefiksDatoteke.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANIzvozPrefiksDatoteke.Location = new System.Drawing.Point(140, 123);
-            this.txtVELVEVANIzvozPrefiksDatoteke.Name = "txtVELVEVANIzvozPrefiksDatoteke";
-            this.txtVELVEVANIzvozPrefiksDatoteke.Size = new System.Drawing.Size(123, 20);
-            this.txtVELVEVANIzvozPrefiksDatoteke.TabIndex = 97;
+            this.txtOVSIzvozPrefiksDatoteke.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSIzvozPrefiksDatoteke.Location = new System.Drawing.Point(140, 123);
+            this.txtOVSIzvozPrefiksDatoteke.Name = "txtOVSIzvozPrefiksDatoteke";
+            this.txtOVSIzvozPrefiksDatoteke.Size = new System.Drawing.Size(123, 20);
+            this.txtOVSIzvozPrefiksDatoteke.TabIndex = 97;
             // 
-            // btnPonitiVELVEVANExportLokaciju
+            // btnPonitiOVSExportLokaciju
             // 
-            this.btnPonitiVELVEVANExportLokaciju.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnPonitiVELVEVANExportLokaciju.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.btnPonitiVELVEVANExportLokaciju.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnPonitiVELVEVANExportLokaciju.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnPonitiVELVEVANExportLokaciju.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.btnPonitiVELVEVANExportLokaciju.ForeColor = System.Drawing.Color.White;
-            this.btnPonitiVELVEVANExportLokaciju.Location = new System.Drawing.Point(376, 170);
-            this.btnPonitiVELVEVANExportLokaciju.Name = "btnPonitiVELVEVANExportLokaciju";
-            this.btnPonitiVELVEVANExportLokaciju.Size = new System.Drawing.Size(56, 28);
-            this.btnPonitiVELVEVANExportLokaciju.TabIndex = 96;
-            this.btnPonitiVELVEVANExportLokaciju.Text = "Ponisti";
-            this.btnPonitiVELVEVANExportLokaciju.UseVisualStyleBackColor = false;
+            this.btnPonitiOVSExportLokaciju.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnPonitiOVSExportLokaciju.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.btnPonitiOVSExportLokaciju.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnPonitiOVSExportLokaciju.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPonitiOVSExportLokaciju.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnPonitiOVSExportLokaciju.ForeColor = System.Drawing.Color.White;
+            this.btnPonitiOVSExportLokaciju.Location = new System.Drawing.Point(376, 170);
+            this.btnPonitiOVSExportLokaciju.Name = "btnPonitiOVSExportLokaciju";
+            this.btnPonitiOVSExportLokaciju.Size = new System.Drawing.Size(56, 28);
+            this.btnPonitiOVSExportLokaciju.TabIndex = 96;
+            this.btnPonitiOVSExportLokaciju.Text = "Ponisti";
+            this.btnPonitiOVSExportLokaciju.UseVisualStyleBackColor = false;
             // 
-            // btnOdaberiVELVEVANExportLokacija
+            // btnOdaberiOVSExportLokacija
             // 
-            this.btnOdaberiVELVEVANExportLokacija.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.btnOdaberiVELVEVANExportLokacija.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnOdaberiVELVEVANExportLokacija.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnOdaberiVELVEVANExportLokacija.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.btnOdaberiVELVEVANExportLokacija.Location = new System.Drawing.Point(91, 170);
-            this.btnOdaberiVELVEVANExportLokacija.Name = "btnOdaberiVELVEVANExportLokacija";
-            this.btnOdaberiVELVEVANExportLokacija.Size = new System.Drawing.Size(43, 23);
-            this.btnOdaberiVELVEVANExportLokacija.TabIndex = 93;
-            this.btnOdaberiVELVEVANExportLokacija.TabStop = false;
-            this.btnOdaberiVELVEVANExportLokacija.Text = "...";
-            this.btnOdaberiVELVEVANExportLokacija.UseVisualStyleBackColor = false;
-            this.btnOdaberiVELVEVANExportLokacija.Click += new System.EventHandler(this.btnOdaberiVELVEVANExportLokacija_Click);
+            this.btnOdaberiOVSExportLokacija.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnOdaberiOVSExportLokacija.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnOdaberiOVSExportLokacija.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnOdaberiOVSExportLokacija.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnOdaberiOVSExportLokacija.Location = new System.Drawing.Point(91, 170);
+            this.btnOdaberiOVSExportLokacija.Name = "btnOdaberiOVSExportLokacija";
+            this.btnOdaberiOVSExportLokacija.Size = new System.Drawing.Size(43, 23);
+            this.btnOdaberiOVSExportLokacija.TabIndex = 93;
+            this.btnOdaberiOVSExportLokacija.TabStop = false;
+            this.btnOdaberiOVSExportLokacija.Text = "...";
+            this.btnOdaberiOVSExportLokacija.UseVisualStyleBackColor = false;
+            this.btnOdaberiOVSExportLokacija.Click += new System.EventHandler(this.btnOdaberiOVSExportLokacija_Click);
             // 
             // label25
             // 
@@ -1188,15 +1187,15 @@ namespace PrinoMex
             this.label25.TabIndex = 95;
             this.label25.Text = "Lokacija izvoza datoteke izvješća o prodaji";
             // 
-            // txtCalraraVELVEVANIzvozLokacija
+            // txtCalraraOVSIzvozLokacija
             // 
-            this.txtCalraraVELVEVANIzvozLokacija.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtCalraraVELVEVANIzvozLokacija.Location = new System.Drawing.Point(140, 170);
-            this.txtCalraraVELVEVANIzvozLokacija.Multiline = true;
-            this.txtCalraraVELVEVANIzvozLokacija.Name = "txtCalraraVELVEVANIzvozLokacija";
-            this.txtCalraraVELVEVANIzvozLokacija.ReadOnly = true;
-            this.txtCalraraVELVEVANIzvozLokacija.Size = new System.Drawing.Size(229, 23);
-            this.txtCalraraVELVEVANIzvozLokacija.TabIndex = 94;
+            this.txtCalraraOVSIzvozLokacija.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtCalraraOVSIzvozLokacija.Location = new System.Drawing.Point(140, 170);
+            this.txtCalraraOVSIzvozLokacija.Multiline = true;
+            this.txtCalraraOVSIzvozLokacija.Name = "txtCalraraOVSIzvozLokacija";
+            this.txtCalraraOVSIzvozLokacija.ReadOnly = true;
+            this.txtCalraraOVSIzvozLokacija.Size = new System.Drawing.Size(229, 23);
+            this.txtCalraraOVSIzvozLokacija.TabIndex = 94;
             // 
             // label23
             // 
@@ -1207,13 +1206,13 @@ namespace PrinoMex
             this.label23.TabIndex = 90;
             this.label23.Text = "STORE ID:";
             // 
-            // txtVELVEVANIzvozStoreID
+            // txtOVSIzvozStoreID
             // 
-            this.txtVELVEVANIzvozStoreID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANIzvozStoreID.Location = new System.Drawing.Point(140, 98);
-            this.txtVELVEVANIzvozStoreID.Name = "txtVELVEVANIzvozStoreID";
-            this.txtVELVEVANIzvozStoreID.Size = new System.Drawing.Size(123, 20);
-            this.txtVELVEVANIzvozStoreID.TabIndex = 89;
+            this.txtOVSIzvozStoreID.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSIzvozStoreID.Location = new System.Drawing.Point(140, 98);
+            this.txtOVSIzvozStoreID.Name = "txtOVSIzvozStoreID";
+            this.txtOVSIzvozStoreID.Size = new System.Drawing.Size(123, 20);
+            this.txtOVSIzvozStoreID.TabIndex = 89;
             // 
             // label28
             // 
@@ -1224,13 +1223,13 @@ namespace PrinoMex
             this.label28.TabIndex = 88;
             this.label28.Text = "Naziv evvaren POS baze:";
             // 
-            // txtVELVEVANIzvozEvvarenPOSBaza
+            // txtOVSIzvozEvvarenPOSBaza
             // 
-            this.txtVELVEVANIzvozEvvarenPOSBaza.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANIzvozEvvarenPOSBaza.Location = new System.Drawing.Point(140, 71);
-            this.txtVELVEVANIzvozEvvarenPOSBaza.Name = "txtVELVEVANIzvozEvvarenPOSBaza";
-            this.txtVELVEVANIzvozEvvarenPOSBaza.Size = new System.Drawing.Size(291, 20);
-            this.txtVELVEVANIzvozEvvarenPOSBaza.TabIndex = 82;
+            this.txtOVSIzvozEvvarenPOSBaza.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSIzvozEvvarenPOSBaza.Location = new System.Drawing.Point(140, 71);
+            this.txtOVSIzvozEvvarenPOSBaza.Name = "txtOVSIzvozEvvarenPOSBaza";
+            this.txtOVSIzvozEvvarenPOSBaza.Size = new System.Drawing.Size(291, 20);
+            this.txtOVSIzvozEvvarenPOSBaza.TabIndex = 82;
             // 
             // label29
             // 
@@ -1241,13 +1240,13 @@ namespace PrinoMex
             this.label29.TabIndex = 85;
             this.label29.Text = "Evvaren POS Server:";
             // 
-            // txtVELVEVANIzvozEvvarenPOSServer
+            // txtOVSIzvozEvvarenPOSServer
             // 
-            this.txtVELVEVANIzvozEvvarenPOSServer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.txtVELVEVANIzvozEvvarenPOSServer.Location = new System.Drawing.Point(140, 44);
-            this.txtVELVEVANIzvozEvvarenPOSServer.Name = "txtVELVEVANIzvozEvvarenPOSServer";
-            this.txtVELVEVANIzvozEvvarenPOSServer.Size = new System.Drawing.Size(291, 20);
-            this.txtVELVEVANIzvozEvvarenPOSServer.TabIndex = 81;
+            this.txtOVSIzvozEvvarenPOSServer.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.txtOVSIzvozEvvarenPOSServer.Location = new System.Drawing.Point(140, 44);
+            this.txtOVSIzvozEvvarenPOSServer.Name = "txtOVSIzvozEvvarenPOSServer";
+            this.txtOVSIzvozEvvarenPOSServer.Size = new System.Drawing.Size(291, 20);
+            this.txtOVSIzvozEvvarenPOSServer.TabIndex = 81;
             // 
             // panel7
             // 
@@ -2488,7 +2487,7 @@ namespace PrinoMex
             this.Controls.Add(this.pnlKibisEvvaren);
             this.Controls.Add(this.pnlOpcenito);
             this.Controls.Add(this.pnlSepaXML);
-            this.Controls.Add(this.pnlCalraraVELVEVANIzvoz);
+            this.Controls.Add(this.pnlCalraraOVSIzvoz);
             this.Controls.Add(this.pnlVagaPostavke);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
@@ -2523,8 +2522,8 @@ namespace PrinoMex
             ((System.ComponentModel.ISupportInitialize)(this.numGrupe)).EndInit();
             this.panel5.ResumeLayout(false);
             this.panel5.PerformLayout();
-            this.pnlCalraraVELVEVANIzvoz.ResumeLayout(false);
-            this.pnlCalraraVELVEVANIzvoz.PerformLayout();
+            this.pnlCalraraOVSIzvoz.ResumeLayout(false);
+            this.pnlCalraraOVSIzvoz.PerformLayout();
             this.panel7.ResumeLayout(false);
             this.panel7.PerformLayout();
             this.panel8.ResumeLayout(false);

@@ -10,7 +10,6 @@ using LanroRix;
 using PrinoMex.HelpClasses;
 using System.Data.OleDb;
 using System.Resources;
-using PrinoMex.InFOS;
 
 namespace PrinoMex
 {
@@ -439,14 +438,14 @@ namespace PrinoMex
         private void UcitajPostavkeSepaXML()
         {
             #region Prikaz SepaXML postavki
-            // The "\\Calrara" argument is passed to every read in this section, as it is in the
-            // Calrara import and export loaders.
+            // Server and database are read under "\\Calrara"; the folder from the root, where
+            // SepaXMLGen reads it.
             this.txtSepaNazivServer.Text = HelpMethods.GetKey("SepaServer"
                                           , RegistryValueKind.String, "", "\\Calrara");
             this.txtSepaNazivBaze.Text = HelpMethods.GetKey("SepaBaza"
                                           , RegistryValueKind.String, "", "\\Calrara");
             this.txtSepaXMLLocation.Text = HelpMethods.GetKey("XMLSepaExportLocFolder"
-                                          , RegistryValueKind.String, "", "\\Calrara");
+                                          , RegistryValueKind.String, "", "");
             #endregion
         }
 
@@ -527,7 +526,7 @@ namespace PrinoMex
                                          , RegistryValueKind.String, "", "\\Calrara");
                 this.txtOVSIzvozEvvarenPOSBaza.Text = HelpMethods.GetKey("CalraraOVSIzvozEvvarenPOSBaza"
                                          , RegistryValueKind.String, "", "\\Calrara");
-                this.txtOVSIzvozPrefiksDatoteke.Text = HelpMethods.GetKey("CalraraOVSIzvozEvvarenPOSBaza"
+                this.txtOVSIzvozPrefiksDatoteke.Text = HelpMethods.GetKey("CalraraOVSPredefIDDatoteke"
                                          , RegistryValueKind.String, "", "\\Calrara");
                 this.txtOVSIzvozStoreID.Text = HelpMethods.GetKey("CalraraOVSIzvozSTORE_ID"
                                          , RegistryValueKind.String, "", "\\Calrara");
@@ -593,7 +592,7 @@ namespace PrinoMex
             this.txtInfosFtpUsername.Text = HelpMethods.GetKey(
                                 "InfosElverixFTPUsername", RegistryValueKind.String, "", "");
             this.txtInfosFtpPass.Text = HelpMethods.GetKey(
-                                "InfosElverixFTPUsername", RegistryValueKind.String, "", "");
+                                "InfosElverixFTPPass", RegistryValueKind.String, "", "");
             this.txtInfosFtpPort.Text = HelpMethods.GetKey(
                                "InfosElverixFTPPORT", RegistryValueKind.String, "", "");
 

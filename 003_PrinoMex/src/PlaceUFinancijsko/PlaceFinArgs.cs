@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using PrinoMex.PlaceUFinancijsko.PrinoMexDataSetTableAdapters;
 
 namespace PrinoMex.PlaceUFinancijsko
 {
@@ -46,6 +45,7 @@ namespace PrinoMex.PlaceUFinancijsko
             ListaNaziva7 = new List<NazivSifra>();
             ListaNaziva8 = new List<NazivSifra>();
             ListaNaziva9 = new List<NazivSifra>();
+            ListaNaziva10 = new List<NazivSifra>();
             ListaMjestaTroska1 = new List<NazivSifra>();
             ListaMjestaTroska2 = new List<NazivSifra>();
             ListaMjestaTroska3 = new List<NazivSifra>();
@@ -55,6 +55,7 @@ namespace PrinoMex.PlaceUFinancijsko
             ListaMjestaTroska7 = new List<NazivSifra>();
             ListaMjestaTroska8 = new List<NazivSifra>();
             ListaMjestaTroska9 = new List<NazivSifra>();
+            ListaMjestaTroska10 = new List<NazivSifra>();
 
             
             UserLoggedIn = string.Empty;
@@ -97,6 +98,7 @@ namespace PrinoMex.PlaceUFinancijsko
             ListaNaziva7 = new List<NazivSifra>();
             ListaNaziva8 = new List<NazivSifra>();
             ListaNaziva9 = new List<NazivSifra>();
+            ListaNaziva10 = new List<NazivSifra>();
             ListaMjestaTroska1 = new List<NazivSifra>();
             ListaMjestaTroska2 = new List<NazivSifra>();
             ListaMjestaTroska3 = new List<NazivSifra>();
@@ -106,6 +108,7 @@ namespace PrinoMex.PlaceUFinancijsko
             ListaMjestaTroska7 = new List<NazivSifra>();
             ListaMjestaTroska8 = new List<NazivSifra>();
             ListaMjestaTroska9 = new List<NazivSifra>();
+            ListaMjestaTroska10 = new List<NazivSifra>();
         }
 
         /// <summary>

@@ -488,16 +488,16 @@ namespace PrinoMex.PlaceUFinancijsko
                     }
 
                     //filter liste
-                    if (ListaNaziva6.Count == 0)
+                    if (ListaNaziva10.Count == 0)
                     {
-                        ListaNaziva6.Add(new PlaceFinArgs.NazivSifra(nazivSvi, sifraSvi));
-                        ListaNaziva6.Add(new PlaceFinArgs.NazivSifra("razrada po svim nazivima za odabrani konto..", sifraNazivRazrade));
+                        ListaNaziva10.Add(new PlaceFinArgs.NazivSifra(nazivSvi, sifraSvi));
+                        ListaNaziva10.Add(new PlaceFinArgs.NazivSifra("razrada po svim nazivima za odabrani konto..", sifraNazivRazrade));
                     }
 
-                    if (ListaMjestaTroska6.Count == 0)
+                    if (ListaMjestaTroska10.Count == 0)
                     {
-                        ListaMjestaTroska6.Add(new PlaceFinArgs.NazivSifra(nazivSvi, sifraSvi));
-                        ListaMjestaTroska6.Add(new PlaceFinArgs.NazivSifra("razrada po svim mjestima troška za odabrani konto..", sifraMjeTroskaRazrade));
+                        ListaMjestaTroska10.Add(new PlaceFinArgs.NazivSifra(nazivSvi, sifraSvi));
+                        ListaMjestaTroska10.Add(new PlaceFinArgs.NazivSifra("razrada po svim mjestima troška za odabrani konto..", sifraMjeTroskaRazrade));
                     }
 
                     foreach (PrinoMexDataSet.PlaceFinancijskoRow row in dataSet.PlaceFinancijsko)

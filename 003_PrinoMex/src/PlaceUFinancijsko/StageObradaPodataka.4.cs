@@ -1,5 +1,3 @@
-using Evvaren.Sifre.SQL.GarriRoSQL;
-using NexusTools;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,7 +24,7 @@ namespace PrinoMex.PlaceUFinancijsko
                     // group shows 0.00.
                     txtUkupno.Text = dgvPodaci.Rows.OfType<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["IZNOS"].Value)).ToString("N2");
 
-                // Only group IDs 1 to 9 have lists. Any other ID keeps whatever lists the previous
+                // Only group IDs 1 to 10 have lists. Any other ID keeps whatever lists the previous
                 // group left in the combos.
                 switch (gr.GrupaID)
                 {
@@ -73,6 +71,11 @@ namespace PrinoMex.PlaceUFinancijsko
                     case 9:
                         cboVrsteRada.DataSource = ListaNaziva9;
                         cboMjestoTroska.DataSource = ListaMjestaTroska9;
+                        break;
+
+                    case 10:
+                        cboVrsteRada.DataSource = ListaNaziva10;
+                        cboMjestoTroska.DataSource = ListaMjestaTroska10;
                         break;
                 }
 

@@ -1,9 +1,3 @@
-using NXLicencije;
-using PrinoMex.Licence;
-using PrinoMex.PlaceUFinancijsko.PlaceUFinancijskoGRID;
-using PrinoMex.EvvarenDataSetTableAdapters;
-using PrinoMex.EvvarenFile;
-using PrinoMex.EvvarenObrada;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,11 +1,9 @@
 using LanroRix;
-using LanroRix.SQL;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using static PrinoMex.LoggerData;
 
 namespace PrinoMex.PlaceUFinancijsko
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using ImeTvrtke;
-using PrinoMex.Helper;
 using System.ComponentModel;
 using System.Linq;
 using PrinoMex.PlaceUFinancijsko;
 using PrinoMex.PrinoMexDataSetTableAdapters;
 using PrinoMex.EvvarenNGDataSetTableAdapters;
-using NXConnectivity;
 
 namespace PrinoMex.PlaceUFinancijsko
 {

@@ -261,7 +261,7 @@ namespace PrinoMex.PlaceUFinancijsko
             {
                 OdabirObracuna pom = new OdabirObracuna(args);
                 // DataLoaded means later steps already hold data. A new run discards it, so the
-                // user confirms first and a fresh data set replaces the old one.
+                // user confirms first and, once a run is accepted, a fresh data set replaces the old one.
                 if (PlFinStatics.args.DataLoaded == true)
                 {
                     if (MessageBox.Show("Odabirom obračuna poništavaju se sve promjene koje su napravljene u obradi podataka, nastaviti?",
@@ -269,10 +269,10 @@ namespace PrinoMex.PlaceUFinancijsko
                                         MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Question) == DialogResult.No)
                         return;
-                    PlFinStatics.args.dataSet = new PrinoMexDataSet();
                 }
                 if (pom.ShowDialog() == DialogResult.OK)
                 {
+                    if (PlFinStatics.args.DataLoaded) PlFinStatics.args.dataSet = new PrinoMexDataSet();
                     PopuniPodatke(pom.LocalCopy);
                     // Cleared only once a run is accepted, so later steps load data again for it.
                     PlFinStatics.args.DataLoaded = false;

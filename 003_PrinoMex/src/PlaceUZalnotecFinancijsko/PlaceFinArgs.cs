@@ -64,9 +64,6 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
         public List<NazivSifra> ListaNaziva7 { get; set; }
         public List<NazivSifra> ListaNaziva8 { get; set; }
         public List<NazivSifra> ListaNaziva9 { get; set; }
-        /// <summary>
-        /// Neither the constructor nor ResetAllArgs sets this, so it is null until assigned.
-        /// </summary>
         public List<NazivSifra> ListaNaziva10 { get; set; }
         public List<NazivSifra> ListaMjestaTroska1 { get; set; }
         public List<NazivSifra> ListaMjestaTroska2 { get; set; }
@@ -77,9 +74,6 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
         public List<NazivSifra> ListaMjestaTroska7 { get; set; }
         public List<NazivSifra> ListaMjestaTroska8 { get; set; }
         public List<NazivSifra> ListaMjestaTroska9 { get; set; }
-        /// <summary>
-        /// Neither the constructor nor ResetAllArgs sets this, so it is null until assigned.
-        /// </summary>
         public List<NazivSifra> ListaMjestaTroska10 { get; set; }
         #endregion
         #endregion
@@ -136,6 +130,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
             ListaNaziva7 = new List<NazivSifra>();
             ListaNaziva8 = new List<NazivSifra>();
             ListaNaziva9 = new List<NazivSifra>();
+            ListaNaziva10 = new List<NazivSifra>();
             ListaMjestaTroska1 = new List<NazivSifra>();
             ListaMjestaTroska2 = new List<NazivSifra>();
             ListaMjestaTroska3 = new List<NazivSifra>();
@@ -145,6 +140,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
             ListaMjestaTroska7 = new List<NazivSifra>();
             ListaMjestaTroska8 = new List<NazivSifra>();
             ListaMjestaTroska9 = new List<NazivSifra>();
+            ListaMjestaTroska10 = new List<NazivSifra>();
             UserLoggedIn = string.Empty;
             UserLoggedInID = string.Empty;
         }
@@ -186,6 +182,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
             ListaNaziva7 = new List<NazivSifra>();
             ListaNaziva8 = new List<NazivSifra>();
             ListaNaziva9 = new List<NazivSifra>();
+            ListaNaziva10 = new List<NazivSifra>();
             ListaMjestaTroska1 = new List<NazivSifra>();
             ListaMjestaTroska2 = new List<NazivSifra>();
             ListaMjestaTroska3 = new List<NazivSifra>();
@@ -195,6 +192,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
             ListaMjestaTroska7 = new List<NazivSifra>();
             ListaMjestaTroska8 = new List<NazivSifra>();
             ListaMjestaTroska9 = new List<NazivSifra>();
+            ListaMjestaTroska10 = new List<NazivSifra>();
         }
     }
 }

@@ -4,26 +4,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using PrinoMex.Misc;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using PrinoMex.kadrovska;
-using PrinoMex.Izvadak;
 using System.Drawing.Drawing2D;
-using PrinoMex.General;
-using Evvaren.Models.Kadrovska;
 using System.Collections.Concurrent;
 using System.Data.SqlTypes;
 using ZXing;
-using PrinoMex.kadrovska.Rad;
-using static PrinoMex.Misc.Misc;
-using PrinoMex.Forms.Komponente.PUPPutniNalozi;
-using Evvaren.Models.Zaglavlje;
-using static PrinoMex.Class.Konverzije;
-using Evvaren.Models.Radnici;
-using PrinoMex.Place;
-using static PrinoMex.Forms.PlaceLogForm;
-using static PrinoMex.Forms.ObradaPodatakaForm;
 
 namespace PrinoMex.PlaceUZalnotecFinancijsko
 {
@@ -47,7 +33,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                         // Sums only the rows visible after filtering. A null cell counts as zero,
                         // and a DBNull cell throws into the catch.
                         txtUkupno.Text = dgvPodaci.Rows.OfType<DataGridViewRow>().Sum(r => Convert.ToDecimal(r.Cells["IZNOS"].Value)).ToString("N2");
-                        // Only group ids 1 to 9 have their own lists. Any other id keeps the lists
+                        // Only group ids 1 to 10 have their own lists. Any other id keeps the lists
                         // of the previously selected group.
                         switch (row.GrupaID)
                         {
@@ -86,6 +72,10 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                             case 9:
                                 cboVrsteRada.DataSource = ListaNaziva9;
                                 cboMjestoTroska.DataSource = ListaMjestaTroska9;
+                                break;
+                            case 10:
+                                cboVrsteRada.DataSource = ListaNaziva10;
+                                cboMjestoTroska.DataSource = ListaMjestaTroska10;
                                 break;
 
                         }

@@ -1,10 +1,8 @@
 using Ionic.Zip;
-using SevenZip;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using NXConnectivity;
 
 namespace PrinoMex.PlaceUZalnotecFinancijsko
 {

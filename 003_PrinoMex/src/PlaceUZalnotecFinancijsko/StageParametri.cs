@@ -274,16 +274,13 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                     {
                         return;
                     }
-                    else
-                    {
-                        // Only args.dataSet is replaced. The dataSet field of this control still
-                        // points to the instance taken at construction.
-                        PlFinStatics.args.dataSet = new PrinoMexDataSet();
-                    }
                 }
 
                 if (oo.ShowDialog() == DialogResult.OK)
                 {
+                    // Only args.dataSet is replaced. The dataSet field of this control still
+                    // points to the instance taken at construction.
+                    if (PlFinStatics.args.DataLoaded) PlFinStatics.args.dataSet = new PrinoMexDataSet();
                     PopuniPodatke(oo.LocalCopy);
 
                     // Cleared so later steps know the new header's data has not been loaded yet.

@@ -134,7 +134,7 @@ namespace PrinoMex.Moduli.Calrara
             // btnMarinaRinaldi
             // 
             this.btnMarinaRinaldi.BackColor = System.Drawing.Color.White;
-            this.btnMarinaRinaldi.BackgroundImage = global::PrinoMex.Properties.Resources.marinaRinaldi;
+            this.btnMarinaRinaldi.BackgroundImage = global::PrinoMex.Properties.Resources.marinaBratelix;
             this.btnMarinaRinaldi.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.btnMarinaRinaldi.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnMarinaRinaldi.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

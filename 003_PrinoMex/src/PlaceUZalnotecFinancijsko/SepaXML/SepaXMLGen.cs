@@ -718,6 +718,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko.SepaXML
 
             foreach (PrinoMexDataSet.VIRMANIGrupeRow row in this.dataSet.VIRMANIGrupe)
             {
+                firstPass = false;
                 try
                 {
                     XMLSepaCreator.SepaData sepaData = new XMLSepaCreator.SepaData();
@@ -814,6 +815,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko.SepaXML
                                 pmInfo.PmtTpInfoCd = "NOWS";
 
                             }
+                            firstPass = true;
                         }
 
                         XMLSepaCreator.SepaDataCdtTrfTxInf stavkaInfo = new XMLSepaCreator.SepaDataCdtTrfTxInf();
@@ -1486,7 +1488,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko.SepaXML
                 // The file name is the MsgId. A second export on the same day with the same
                 // counter and document source overwrites the earlier file, because WriteAllText
                 // replaces existing files.
-                string filePath = this.lokacijaXML + @"\" + tmpStr + ".xml";
+                string filePath = Path.Combine(this.lokacijaXML, tmpStr + ".xml");
                 File.WriteAllText(filePath,xml);
 
                 

@@ -1,0 +1,57 @@
+namespace PrinoMex.PrinoMexDataSetTableAdapters {
+
+
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    public partial class AVERADTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        public AVERADTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                this._adapter = null;
+            }
+        }
+
+        public bool ClearBeforeFill { get; set; }
+
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+            this._adapter.SelectCommand = TableAdapterHelper.Command(this.Connection, "SELECT PPKRAD, POPRAD, POPLOZ, USERNAME FROM AVERAD",
+                    null);
+        }
+
+        public virtual int Fill(PrinoMexDataSet.AVERADDataTable dataTable) {
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            return this.Adapter.Fill(dataTable);
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.Reflection;
+using System.Windows.Forms;
+using LanroRix;
+using Microsoft.Win32;
+using PrinoMex.HelpClasses;
+using Xunit;
+
+// Every test class moves the shared RegistryHandler.regSubAppName, so they must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PrinoMex.Tests
+{
+    public class SettingsTests
+    {
+        private static Settings OpenSettings()
+        {
+            RegistryHandler.regSubAppName = HelpMethods.AppName;
+            Settings form = new Settings();
+            form.Show();
+            return form;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void Prihvati_SavesValues_AndNewFormReadsThemBack()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\INFOS\PrinoMex", false);
+            Settings form = OpenSettings();
+            Find<TextBox>(form, "txtOib").Text = "69435151530";
+            Find<TextBox>(form, "txtNazivFirme").Text = "Firma d.o.o.";
+            Find<TextBox>(form, "txtSepaXMLLocation").Text = "/tmp/sepa";
+            Find<TextBox>(form, "txtVagaEvvarenPosBAZANaziv").Text = "VagaPOS";
+            Find<TextBox>(form, "txtTransferKasaServer").Text = "kasa-srv";
+            Find<TextBox>(form, "txtAtlanticUsernameDnevniPrometi").Text = "atlantic";
+            Find<Button>(form, "btnPrihvati").PerformClick();
+
+            // Stored where the modules read them.
+            Assert.Equal("Njk0MzUxNTE1MzA=", HelpMethods.GetKey("Identifier", RegistryValueKind.String, "", ""));
+            Assert.Equal("/tmp/sepa", HelpMethods.GetKey("XMLSepaExportLocFolder", RegistryValueKind.String, "", ""));
+            Assert.Equal("VagaPOS", HelpMethods.GetKey("VagaPOSNazivBaze", RegistryValueKind.String, "", ""));
+            Assert.NotEqual("atlantic", HelpMethods.GetKey("AtlanticUsername", RegistryValueKind.String, "", ""));
+            Assert.Equal("kasa-srv", PrinoMexStatic.TransferiKasaNazivServera);
+
+            Settings again = OpenSettings();
+            Assert.Equal("69435151530", Find<TextBox>(again, "txtOib").Text);
+            Assert.Equal("Firma d.o.o.", Find<TextBox>(again, "txtNazivFirme").Text);
+            Assert.Equal("/tmp/sepa", Find<TextBox>(again, "txtSepaXMLLocation").Text);
+            Assert.Equal("VagaPOS", Find<TextBox>(again, "txtVagaEvvarenPosBAZANaziv").Text);
+            Assert.Equal("kasa-srv", Find<TextBox>(again, "txtTransferKasaServer").Text);
+            Assert.Equal("atlantic", Find<TextBox>(again, "txtAtlanticUsernameDnevniPrometi").Text);
+            again.Close();
+        }
+
+        [Fact]
+        public void Prihvati_WrongOib_IsRefused_AndNothingSaved()
+        {
+            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\INFOS\PrinoMex", false);
+            Settings form = OpenSettings();
+            TextBox oib = Find<TextBox>(form, "txtOib");
+            oib.Text = "12345678901";
+            Find<TextBox>(form, "txtNazivFirme").Text = "Firma d.o.o.";
+            Find<Button>(form, "btnPrihvati").PerformClick();
+
+            ErrorProvider errorProvider = (ErrorProvider)typeof(Settings)
+                .GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            Assert.NotEqual("", errorProvider.GetError(oib));
+            Assert.True(form.Visible);
+            Assert.Equal("", HelpMethods.GetKey("Identifier", RegistryValueKind.String, "", ""));
+            Assert.Equal("test d.o.o.", HelpMethods.GetKey("Name", RegistryValueKind.String, "", ""));
+            form.Close();
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using Microsoft.Win32;
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace PrinoMex.Tests
+{
+    /// <summary>Runs WinForms code on an STA thread and answers the dialogs it opens.</summary>
+    static class UiHelper
+    {
+        public const string RegistryRoot = @"SOFTWARE\INFOS\PrinoMex";
+
+        public static void ResetRegistry()
+        {
+            foreach (string subKey in new[] { "", "\\Calrara", "\\Vaga" })
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryRoot + subKey))
+                    foreach (string name in key.GetValueNames())
+                        key.DeleteValue(name);
+        }
+
+        public static void RunSta(Action action)
+        {
+            Exception failure = null;
+            var thread = new Thread(() =>
+            {
+                try { action(); }
+                catch (Exception ex) { failure = ex; }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromSeconds(60)))
+                throw new TimeoutException("UI thread did not finish");
+            if (failure != null)
+                throw new Exception("UI thread failed", failure);
+        }
+
+        /// <summary>While the UI thread is idle, hands each newly opened form of type T to answer.</summary>
+        public static void OnForm<T>(Func<T, bool> answer) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (Application.OpenForms.OfType<T>().ToList().Any(f => f.Visible && answer(f)))
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message box shown and returns its text through the callback.</summary>
+        public static void OnMessageBox(Action<string> seen)
+        {
+            OnForm<Form>(form =>
+            {
+                if (form.GetType().Name != "MessageBoxForm")
+                    return false;
+                seen(string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text)) + " " + form.Text + " " + MessageText(form));
+                form.Close();
+                return true;
+            });
+        }
+
+        private static string MessageText(Form form)
+        {
+            var field = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return field?.GetValue(form) as string ?? "";
+        }
+    }
+}
