@@ -4,4 +4,5 @@ set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build PrinoMex.sln -nologo -v q
+bash stubs/SqlServer/start.sh
 xvfb-run -a dotnet test tests/PrinoMex.Tests --no-build -nologo
