@@ -28,6 +28,7 @@ namespace PrinoMex
         private Label label5;
         private Button btnPakiranja;
         private Label lblDebug;
+        private Button btnSinkronizacija;
 
         private List<Button> listaModula = new List<Button>();
         private System.ComponentModel.BackgroundWorker bw = new System.ComponentModel.BackgroundWorker();
@@ -303,6 +304,16 @@ namespace PrinoMex
             }
         }
 
+        // The sync raises its events on its worker thread, so the button shows them through BeginInvoke.
+        private void btnSinkronizacija_Click(object sender, EventArgs e)
+        {
+            var sinkronizacija = new Moduli.EvvarenRobnoTerminal.SinkronizacijaKataloga();
+            sinkronizacija.RefreshStatusUI += (s, a) => BeginInvoke((Action)(() => btnSinkronizacija.Text = sinkronizacija.StatusSinkronizacije));
+            sinkronizacija.Finished += (s, a) => BeginInvoke((Action)(() => { btnSinkronizacija.Text = "Sinkronizacija kataloga"; btnSinkronizacija.Enabled = true; }));
+            btnSinkronizacija.Enabled = false;
+            sinkronizacija.PokreniSinkronizaciju();
+        }
+
 
 
         #region Component Designer generated code
@@ -341,6 +352,7 @@ namespace PrinoMex
             btnApp1 = new System.Windows.Forms.Button();
             btnPakiranja = new System.Windows.Forms.Button();
             lblDebug = new System.Windows.Forms.Label();
+            btnSinkronizacija = new System.Windows.Forms.Button();
             panelNadogradnja.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)pictureBox).BeginInit();
             SuspendLayout();
@@ -552,6 +564,20 @@ namespace PrinoMex
             lblDebug.Text = "DEBUG";
             lblDebug.Visible = false;
             // 
+            // btnSinkronizacija
+            // 
+            btnSinkronizacija.BackColor = System.Drawing.Color.Gray;
+            btnSinkronizacija.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            btnSinkronizacija.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 238);
+            btnSinkronizacija.ForeColor = System.Drawing.Color.White;
+            btnSinkronizacija.Location = new System.Drawing.Point(379, 318);
+            btnSinkronizacija.Name = "btnSinkronizacija";
+            btnSinkronizacija.Size = new System.Drawing.Size(167, 65);
+            btnSinkronizacija.TabIndex = 50;
+            btnSinkronizacija.Text = "Sinkronizacija kataloga";
+            btnSinkronizacija.UseVisualStyleBackColor = false;
+            btnSinkronizacija.Click += btnSinkronizacija_Click;
+            // 
             // EvvarenRobnoTerminalDashboard
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -559,6 +585,7 @@ namespace PrinoMex
             AutoScroll = true;
             BackColor = System.Drawing.Color.White;
             BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            Controls.Add(btnSinkronizacija);
             Controls.Add(lblDebug);
             Controls.Add(btnPakiranja);
             Controls.Add(label5);
