@@ -802,7 +802,7 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
 
                         sb.AppendLine("Prodajno mjesto: " + headerPM["OBJEKT"].ToString().Trim());
 
-                        System.Threading.Tasks.Task<DataTable> ukupno = SQL.SelectAsync(connString, @"Ukupno:
+                        DataTable ukupno = await SQL.SelectAsync(connString, @"Ukupno:
                             SELECT 
                                 SUM(T.DE_KOLICINA) AS KOLICINA, 
                             SUM( ROUND( T.DE_CIJENA*T.DE_KOLICINA, 2)) AS DE_VRIJEDNOST, 
@@ -860,6 +860,11 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
                     textBoxReport.Text = sb.ToString();
                     lblGenIzvj.Refresh();
 
+                    HandleControls(true);
+                }
+                else
+                {
+                    MessageBox.Show("Podaci iz EvvarenPOS_Master nisu dohvaćeni!");
                     HandleControls(true);
                 }
                 // The stopwatch started by the click handler is stopped on both the success and
@@ -1164,6 +1169,11 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
 
                     HandleControls(true);
                 }
+                else
+                {
+                    MessageBox.Show("Podaci iz EvvarenPOS_Master nisu dohvaćeni!");
+                    HandleControls(true);
+                }
                 elapsedTime.Stop();
                 return true;
             }
@@ -1319,6 +1329,11 @@ WHERE     (dbo.TB_RACUNI_STAVKE.DE_KOLICINA < 0) AND (CONVERT(date, dbo.TB_RACUN
                     textBoxReport.Text = sb.ToString();
 
                     lblGenIzvj.Refresh();
+                    HandleControls(true);
+                }
+                else
+                {
+                    MessageBox.Show("Podaci iz EvvarenPOS_Master nisu dohvaćeni!");
                     HandleControls(true);
                 }
                 elapsedTime.Stop();

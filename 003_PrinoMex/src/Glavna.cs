@@ -51,7 +51,29 @@ namespace PrinoMex
 
             var moduli = new ToolStripMenuItem("Moduli");
             moduli.DropDownItems.Add("Terminal evvaren robno", null, (s, e) => OpenLicensed(51, () => new EvvarenRobnoTerminalDashboard()));
+            moduli.DropDownItems.Add("Elverix moduli", null, (s, e) => OpenLicensed(49, () => { Moduli.Transferi.Multiservers.MultiserverHandle.CheckMultiServer(); return new Moduli.Transferi.TransferiPOSDashboard(Environment.UserName, "-1"); }));
             moduli.DropDownItems.Add("POS dnevni izvještaji", null, (s, e) => new EvvarenPOS_Izvjestaj(Environment.UserName).Show(this));
+            moduli.DropDownItems.Add("Calrara uvoz / izvoz", null, (s, e) => AddControlsToMainPanel(new Moduli.Calrara.CalraraDashboard()));
+            moduli.DropDownItems.Add("Vaga", null, (s, e) =>
+            {
+                using (var login = new LoginAndStuff.EvvarenLogin(ModulesEnum.Vaga))
+                {
+                    if (login.ShowDialog(this) != DialogResult.OK)
+                        return;
+                    Moduli.Vaga.VagaStatics.LoggedUser = login.UserLoggedIn;
+                    Moduli.Vaga.VagaStatics.LoggedUserSifra = login.UserLoggedInID;
+                }
+                AddControlsToMainPanel(new Moduli.Vaga.VagaMain());
+            });
+            moduli.DropDownItems.Add("Uvoz Eskulkap -> Evvaren", null, (s, e) =>
+            {
+                using (var login = new LoginAndStuff.EvvarenLogin(ModulesEnum.Obvovio, true))
+                    if (login.ShowDialog(this) == DialogResult.OK)
+                        AddControlsToMainPanel(new Moduli.Obvovio.ImportEskEvvaren(login.NazivBaze));
+            });
+            moduli.DropDownItems.Add("Plaće u financijsko (Zalnotec)", null, (s, e) => OpenLicensed(56, () => new PlaceUZalnotecFinancijsko.PlaceFinPrijenosZalnotec()));
+            moduli.DropDownItems.Add("Priprema ugovora", null, (s, e) => AddControlsToMainPanel(new Moduli.UgovoriIzFin()));
+            moduli.DropDownItems.Add("Obrazac U-RA", null, (s, e) => AddControlsToMainPanel(new Moduli.URAObrazac.URAObrazacIzvoz()));
             menu.Items.Add(moduli);
 
             var alati = new ToolStripMenuItem("Alati");

@@ -5,5 +5,7 @@ public enum ModulesEnum
     SepaXML,
     PlaceUFinancijsko,
     Calrara,
-    CalraraPodGrupaOVSIzvoz
+    CalraraPodGrupaOVSIzvoz,
+    Vaga,
+    Obvovio
 }

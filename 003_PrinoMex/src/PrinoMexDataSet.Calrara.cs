@@ -1193,5 +1193,103 @@ namespace PrinoMex {
                 return this.IsNull(this.tableOVS_MER.PPKKATColumn);
             }
         }
+
+        public partial class OVS_GRUPEDataTable : global::System.Data.TypedTableBase<OVS_GRUPERow> {
+            private global::System.Data.DataColumn columnPROCEDURE;
+            private global::System.Data.DataColumn columnACTION;
+            private global::System.Data.DataColumn columnGOODS_TYPE;
+            private global::System.Data.DataColumn columnDESCRIPTION;
+            private global::System.Data.DataColumn columnDuplikat;
+
+            public OVS_GRUPEDataTable() {
+                this.TableName = "OVS_GRUPE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal OVS_GRUPEDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                this.Namespace = table.Namespace;
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn PROCEDUREColumn { get { return this.columnPROCEDURE; } }
+            public global::System.Data.DataColumn ACTIONColumn { get { return this.columnACTION; } }
+            public global::System.Data.DataColumn GOODS_TYPEColumn { get { return this.columnGOODS_TYPE; } }
+            public global::System.Data.DataColumn DESCRIPTIONColumn { get { return this.columnDESCRIPTION; } }
+            public global::System.Data.DataColumn DuplikatColumn { get { return this.columnDuplikat; } }
+
+            public int Count { get { return this.Rows.Count; } }
+
+            public OVS_GRUPERow this[int index] { get { return ((OVS_GRUPERow)(this.Rows[index])); } }
+
+            public void AddOVS_GRUPERow(OVS_GRUPERow row) {
+                this.Rows.Add(row);
+            }
+
+            internal void InitVars() {
+                this.columnPROCEDURE = base.Columns["PROCEDURE"];
+                this.columnACTION = base.Columns["ACTION"];
+                this.columnGOODS_TYPE = base.Columns["GOODS_TYPE"];
+                this.columnDESCRIPTION = base.Columns["DESCRIPTION"];
+                this.columnDuplikat = base.Columns["Duplikat"];
+            }
+
+            private void InitClass() {
+                base.Columns.Add(this.columnPROCEDURE = new global::System.Data.DataColumn("PROCEDURE", typeof(string)));
+                base.Columns.Add(this.columnACTION = new global::System.Data.DataColumn("ACTION", typeof(string)));
+                base.Columns.Add(this.columnGOODS_TYPE = new global::System.Data.DataColumn("GOODS_TYPE", typeof(string)));
+                base.Columns.Add(this.columnDESCRIPTION = new global::System.Data.DataColumn("DESCRIPTION", typeof(string)));
+                base.Columns.Add(this.columnDuplikat = new global::System.Data.DataColumn("Duplikat", typeof(bool)));
+                this.columnDuplikat.DefaultValue = ((object)(false));
+            }
+
+            public OVS_GRUPERow NewOVS_GRUPERow() {
+                return ((OVS_GRUPERow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new OVS_GRUPERow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(OVS_GRUPERow);
+            }
+        }
+
+        public partial class OVS_GRUPERow : global::System.Data.DataRow {
+            private OVS_GRUPEDataTable tableOVS_GRUPE;
+
+            internal OVS_GRUPERow(global::System.Data.DataRowBuilder rb) : base(rb) {
+                this.tableOVS_GRUPE = ((OVS_GRUPEDataTable)(this.Table));
+            }
+
+            public string PROCEDURE {
+                get { return Value<string>(this, this.tableOVS_GRUPE.PROCEDUREColumn); }
+                set { this[this.tableOVS_GRUPE.PROCEDUREColumn] = value; }
+            }
+
+            public string ACTION {
+                get { return Value<string>(this, this.tableOVS_GRUPE.ACTIONColumn); }
+                set { this[this.tableOVS_GRUPE.ACTIONColumn] = value; }
+            }
+
+            public string GOODS_TYPE {
+                get { return Value<string>(this, this.tableOVS_GRUPE.GOODS_TYPEColumn); }
+                set { this[this.tableOVS_GRUPE.GOODS_TYPEColumn] = value; }
+            }
+
+            public string DESCRIPTION {
+                get { return Value<string>(this, this.tableOVS_GRUPE.DESCRIPTIONColumn); }
+                set { this[this.tableOVS_GRUPE.DESCRIPTIONColumn] = value; }
+            }
+
+            public bool Duplikat {
+                get { return Value<bool>(this, this.tableOVS_GRUPE.DuplikatColumn); }
+                set { this[this.tableOVS_GRUPE.DuplikatColumn] = value; }
+            }
+        }
     }
 }

@@ -183,7 +183,7 @@ namespace PrinoMex {
             }
 
             public string DODATAK_BROJU {
-                get { return Value<string>(this, this.tableAVEVFK.DODATAK_BROJUColumn); }
+                get { return this.IsNull(this.tableAVEVFK.DODATAK_BROJUColumn) ? string.Empty : ((string)(this[this.tableAVEVFK.DODATAK_BROJUColumn])); }
                 set { this[this.tableAVEVFK.DODATAK_BROJUColumn] = value; }
             }
 
@@ -193,7 +193,7 @@ namespace PrinoMex {
             }
 
             public string DODATAK_BROJU_2 {
-                get { return Value<string>(this, this.tableAVEVFK.DODATAK_BROJU_2Column); }
+                get { return this.IsNull(this.tableAVEVFK.DODATAK_BROJU_2Column) ? string.Empty : ((string)(this[this.tableAVEVFK.DODATAK_BROJU_2Column])); }
                 set { this[this.tableAVEVFK.DODATAK_BROJU_2Column] = value; }
             }
 

@@ -40,19 +40,6 @@ namespace PrinoMex {
             }
         }
 
-        public partial class OVS_GRUPEDataTable : global::System.Data.DataTable {
-            public OVS_GRUPEDataTable() {
-                this.TableName = "OVS_GRUPE";
-            }
-
-            internal OVS_GRUPEDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-            }
-
-            internal void InitVars() {
-            }
-        }
-
         public partial class AVESKLDataTable : global::System.Data.DataTable {
             public AVESKLDataTable() {
                 this.TableName = "AVESKL";

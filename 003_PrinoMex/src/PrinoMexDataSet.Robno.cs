@@ -389,6 +389,10 @@ namespace PrinoMex {
                 return this.IsNull(this.tableAVEZAG.DEVIZNI_IZNOSColumn);
             }
 
+            public bool IsTROSAK3_UNOSNull() {
+                return this.IsNull(this.tableAVEZAG.TROSAK3_UNOSColumn);
+            }
+
             public bool IsPIZTOT_UNOSNull() {
                 return this.IsNull(this.tableAVEZAG.PIZTOT_UNOSColumn);
             }
@@ -1713,10 +1717,15 @@ namespace PrinoMex {
             }
 
             public global::System.Data.DataColumn PPKGRUColumn { get { return this.columnPPKGRU; } }
+            public global::System.Data.DataColumn POPGRUColumn { get { return this.columnPOPGRU; } }
 
             public int Count { get { return this.Rows.Count; } }
 
             public AVEGRURow this[int index] { get { return ((AVEGRURow)(this.Rows[index])); } }
+
+            public void AddAVEGRURow(AVEGRURow row) {
+                this.Rows.Add(row);
+            }
 
             internal void InitVars() {
                 this.columnPPKGRU = base.Columns["PPKGRU"];
@@ -1755,6 +1764,11 @@ namespace PrinoMex {
             public string PPKGRU {
                 get { return ((string)(this[this.tableAVEGRU.PPKGRUColumn])); }
                 set { this[this.tableAVEGRU.PPKGRUColumn] = value; }
+            }
+
+            public string POPGRU {
+                get { return Value<string>(this, this.tableAVEGRU.POPGRUColumn); }
+                set { this[this.tableAVEGRU.POPGRUColumn] = value; }
             }
         }
 

@@ -141,9 +141,8 @@ namespace PrinoMex
                 // Catalog=db" becomes "Data*Source=srv;Initial*Catalog=db". The receiving program
                 // has to undo the '*' replacement.
                 startInfo.Arguments = "\"" + filePath + "\"" + " " + id.ToString() + " " + numCopies.ToString() + " " + intToString + " " + connectionString.Replace(" ", "*");
-                // No directory is given, so the executable is located the way Process.Start
-                // resolves a bare file name.
-                startInfo.FileName = "ReportVaga.exe";
+                // ReportVaga.exe is shipped in the program's folder; Mono runs it as a managed program.
+                startInfo.FileName = System.IO.Path.Combine(Application.StartupPath, "ReportVaga.exe");
                 Process exeProcess = Process.Start(startInfo);
                 // Blocks the calling thread until the viewer exits, so a UI caller stays
                 // unresponsive while the report is open.

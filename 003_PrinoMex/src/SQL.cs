@@ -177,7 +177,7 @@ namespace PrinoMex
                 // there is one. With no inner exception the text still ends in CRLF, for example
                 // "Timeout expired.\r\n".
                 error = ex.Message + "\r\n" + ((ex.InnerException == null) ? "" : ex.InnerException.Message);
-                return true;
+                return false;
             }
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace PrinoMex
             }
             catch (Exception)
             {
-                return true;
+                return false;
             }
         }
         /// <summary>

@@ -47,7 +47,7 @@ namespace PrinoMex
                 // ".err". The hour is on a 12-hour clock with no AM/PM marker. WriteAllText
                 // overwrites, so a report with the same prefix and the same timestamp replaces the
                 // earlier one.
-                File.WriteAllText(dirTempFolder + "\\" + predNazivDat + "err_" + DateTime.Now.ToString("dd_MM_yyyy___hh_mm_ss") + ".err", greska);
+                File.WriteAllText(Path.Combine(dirTempFolder, predNazivDat + "err_" + DateTime.Now.ToString("dd_MM_yyyy___hh_mm_ss") + ".err"), greska);
             }
             catch (Exception)
             {
@@ -64,10 +64,10 @@ namespace PrinoMex
             try
             {
                 CreateDirectoryIfNotExists();
-                File.WriteAllText(dirTempFolder + "\\" + filename, content);
+                File.WriteAllText(Path.Combine(dirTempFolder, filename), content);
                 if (openFile)
                 {
-                    System.Diagnostics.Process.Start(dirTempFolder + "\\" + filename);
+                    System.Diagnostics.Process.Start(Path.Combine(dirTempFolder, filename));
                 }
                 return true;
             }

@@ -12,6 +12,18 @@ CREATE OR REPLACE FUNCTION public.tsql_concat(a text, b text) RETURNS text LANGU
 DO $$ BEGIN CREATE OPERATOR public.+ (LEFTARG = text, RIGHTARG = text, FUNCTION = public.tsql_concat);
 EXCEPTION WHEN duplicate_function THEN NULL; END $$;
 
+-- a string compared with an integer is converted to integer, as SQL Server does (e.g. nvarchar_column <> 3)
+DO $$ DECLARE o text[]; BEGIN
+  FOREACH o SLICE 1 IN ARRAY ARRAY[['=', 'eq'], ['<>', 'ne'], ['<', 'lt'], ['>', 'gt'], ['<=', 'le'], ['>=', 'ge']] LOOP
+    EXECUTE format('CREATE OR REPLACE FUNCTION public.tsql_%s(citext, integer) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', o[2], 'SELECT $1::text::integer ' || o[1] || ' $2');
+    EXECUTE format('CREATE OR REPLACE FUNCTION public.tsql_%s(integer, citext) RETURNS boolean LANGUAGE sql IMMUTABLE AS %L', o[2], 'SELECT $1 ' || o[1] || ' $2::text::integer');
+    BEGIN EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = citext, RIGHTARG = integer, FUNCTION = public.tsql_%s)', o[1], o[2]);
+    EXCEPTION WHEN duplicate_function THEN NULL; END;
+    BEGIN EXECUTE format('CREATE OPERATOR public.%s (LEFTARG = integer, RIGHTARG = citext, FUNCTION = public.tsql_%s)', o[1], o[2]);
+    EXCEPTION WHEN duplicate_function THEN NULL; END;
+  END LOOP;
+END $$;
+
 CREATE OR REPLACE FUNCTION public.getdate() RETURNS timestamp LANGUAGE sql STABLE AS 'SELECT localtimestamp(3)';
 CREATE OR REPLACE FUNCTION public.year(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(year FROM $1)::integer';
 CREATE OR REPLACE FUNCTION public.month(timestamp) RETURNS integer LANGUAGE sql IMMUTABLE AS 'SELECT extract(month FROM $1)::integer';

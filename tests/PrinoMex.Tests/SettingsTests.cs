@@ -10,6 +10,7 @@ using Xunit;
 
 namespace PrinoMex.Tests
 {
+    [Collection("UI")]
     public class SettingsTests
     {
         private static Settings OpenSettings()
@@ -28,7 +29,9 @@ namespace PrinoMex.Tests
         [Fact]
         public void Prihvati_SavesValues_AndNewFormReadsThemBack()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\INFOS\PrinoMex", false);
+            UiHelper.ResetRegistry();
+            UiHelper.RunSta(() =>
+            {
             Settings form = OpenSettings();
             Find<TextBox>(form, "txtOib").Text = "69435151530";
             Find<TextBox>(form, "txtNazivFirme").Text = "Firma d.o.o.";
@@ -53,12 +56,15 @@ namespace PrinoMex.Tests
             Assert.Equal("kasa-srv", Find<TextBox>(again, "txtTransferKasaServer").Text);
             Assert.Equal("atlantic", Find<TextBox>(again, "txtAtlanticUsernameDnevniPrometi").Text);
             again.Close();
+            });
         }
 
         [Fact]
         public void Prihvati_WrongOib_IsRefused_AndNothingSaved()
         {
-            Registry.CurrentUser.DeleteSubKeyTree(@"SOFTWARE\INFOS\PrinoMex", false);
+            UiHelper.ResetRegistry();
+            UiHelper.RunSta(() =>
+            {
             Settings form = OpenSettings();
             TextBox oib = Find<TextBox>(form, "txtOib");
             oib.Text = "12345678901";
@@ -72,6 +78,7 @@ namespace PrinoMex.Tests
             Assert.Equal("", HelpMethods.GetKey("Identifier", RegistryValueKind.String, "", ""));
             Assert.Equal("test d.o.o.", HelpMethods.GetKey("Name", RegistryValueKind.String, "", ""));
             form.Close();
+            });
         }
     }
 }

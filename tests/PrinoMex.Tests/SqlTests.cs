@@ -45,8 +45,12 @@ namespace PrinoMex.Tests
         }
 
         [Fact]
-        public void Select_FailingQuery_ReturnsNull()
+        public void FailingQueries_ReportFailure()
         {
+            string error = "";
+            Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @x", new[] { P("@x", SqlDbType.Int, 1) }, ref error));
+            Assert.NotEqual("", error);
+            Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @x", new[] { P("@x", SqlDbType.Int, 1) }));
             Assert.Null(SQL.Select(Conn, "SELECT * FROM NEPOSTOJECA_TABLICA"));
             Assert.Null(SQL.SelectScalar(Conn, "SELECT NEPOSTOJECI_STUPAC FROM TB_RACUNI"));
         }

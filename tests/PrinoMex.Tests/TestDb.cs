@@ -40,6 +40,7 @@ namespace PrinoMex.Tests
                 if (process.ExitCode != 0)
                     throw new InvalidOperationException("createdb " + database + ": " + output);
             }
+            SqlConnection.ClearAllPools();
             return HelpClasses.HelpMethods.GenerateSQLConnectionString(Server, database, "evvaren", "test");
         }
 

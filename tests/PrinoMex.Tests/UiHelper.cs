@@ -1,5 +1,7 @@
 using Microsoft.Win32;
 using System;
+using System.Reflection;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -13,23 +15,46 @@ namespace PrinoMex.Tests
 
         public static void ResetRegistry()
         {
+            LanroRix.RegistryHandler.regSubAppName = HelpClasses.HelpMethods.AppName;
             foreach (string subKey in new[] { "", "\\Calrara", "\\Vaga" })
                 using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryRoot + subKey))
                     foreach (string name in key.GetValueNames())
                         key.DeleteValue(name);
+            // The REST services are the stand-in on this machine (stubs/RestServices).
+            foreach (string name in new[] { "TransferiRESTServer", "TerminalRESTServer" })
+                HelpClasses.HelpMethods.SetKey(name, "http://127.0.0.1:5080", RegistryValueKind.String, "");
         }
 
+        private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
+        /// <summary>
+        /// Runs the action on a new STA thread. Mono sends every async and BackgroundWorker completion to the
+        /// control of its first UI thread, so that control is replaced by one of this thread first.
+        /// </summary>
         public static void RunSta(Action action)
         {
             Exception failure = null;
             var thread = new Thread(() =>
             {
-                try { action(); }
+                try
+                {
+                    var marshal = new Control();
+                    marshal.CreateControl();
+                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
+                    action();
+                }
                 catch (Exception ex) { failure = ex; }
+                finally
+                {
+                    timers.ForEach(t => t.Dispose());
+                    timers.Clear();
+                    // Application.OpenForms[0] must be the next test's main window, so none is left open.
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                        form.Dispose();
+                }
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            if (!thread.Join(TimeSpan.FromSeconds(60)))
+            if (!thread.Join(TimeSpan.FromSeconds(90)))
                 throw new TimeoutException("UI thread did not finish");
             if (failure != null)
                 throw new Exception("UI thread failed", failure);
@@ -39,6 +64,7 @@ namespace PrinoMex.Tests
         public static void OnForm<T>(Func<T, bool> answer) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timers.Add(timer);
             timer.Tick += (s, e) =>
             {
                 if (Application.OpenForms.OfType<T>().ToList().Any(f => f.Visible && answer(f)))

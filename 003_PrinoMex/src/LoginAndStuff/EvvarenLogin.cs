@@ -60,6 +60,10 @@ namespace PrinoMex.LoginAndStuff
                 case ModulesEnum.CalraraPodGrupaOVSIzvoz:
                     server = HelpMethods.GetKey("CalraraOVSIzvozServer", RegistryValueKind.String, "", "\\Calrara");
                     baza = HelpMethods.GetKey("CalraraOVSIzvozEvvarenPOSBaza", RegistryValueKind.String, "", "\\Calrara"); break;
+                case ModulesEnum.Vaga:
+                    server = PrinoMexStatic.EvvarenRobnoVagaServer; baza = PrinoMexStatic.EvvarenRobnoVagaBaza; break;
+                case ModulesEnum.Obvovio:
+                    server = PrinoMexStatic.EvvarenObvovioSERVER; baza = PrinoMexStatic.EvvarenObvovioNazivBaze; break;
                 default:
                     server = PrinoMexStatic.EvvarenTerminalNazivServera; baza = PrinoMexStatic.EvvarenTerminalNazivBaze; break;
             }

@@ -452,6 +452,7 @@ namespace PrinoMex.Moduli
 
                 // sLoop lives across records and is reassigned whenever the marker is found.
                 string sLoop = string.Empty;
+                int rbr = 0;
 
                 // The row count shown by progress uses the same selectedBS that the worker
                 // enumerates.
@@ -470,7 +471,7 @@ namespace PrinoMex.Moduli
                     // the name suffix and the template extension. Records handled within the same
                     // second with equal substituted values get the same path.
                     if (dodatakNazivu == "")
-                        pathNames = Path.Combine(this.saveFolderPath, DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss") + "_" + dodatakNazivu + ekstenzija);
+                        pathNames = Path.Combine(this.saveFolderPath, DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss") + "_" + (++rbr) + "_" + fileRow.FileName);
                     else
                         pathNames = Path.Combine(this.saveFolderPath, DateTime.Now.ToString("dd_MM_yyyy_HH_mm_ss") + "_" + dodatakNazivu + ekstenzija);
 
@@ -844,13 +845,17 @@ namespace PrinoMex.Moduli
             try
             {
                 var datarows = ((dataBS.DataSource as DataTable).Rows);
+                if (dt.Columns.Count == 0)
+                    foreach (DataColumn dc in (dataBS.DataSource as DataTable).Columns)
+                        dt.Columns.Add(dc.ColumnName, dc.DataType);
 
                 foreach (DataRow row in datarows)
                 {
 
                     if (dt.Rows.IndexOf(row) == -1)
                     {
-                        DataRow newRow = row;
+                        DataRow newRow = dt.NewRow();
+                        newRow.ItemArray = row.ItemArray;
                         dt.Rows.Add(newRow);
                     }
                 }

@@ -118,12 +118,14 @@ namespace PrinoMex.PlaceUFinancijsko
                         // the list throws into the catch below.
                         cboVrstaTemeljnice.SelectedIndex = args.TemeljnicaSelectedIndex;
                         args.TemeljnicaRow = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as PrinoMexDataSet.AVEVFKRow;
+                        args.TemeljnicaRowNG = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as EvvarenNGDataSet.NalogVrstaRow;
                     }
                     else
                     {
                         // On an empty list this throws into the catch below.
                         cboVrstaTemeljnice.SelectedIndex = 0;
                         args.TemeljnicaRow = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as PrinoMexDataSet.AVEVFKRow;
+                        args.TemeljnicaRowNG = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as EvvarenNGDataSet.NalogVrstaRow;
                         args.TemeljnicaSelectedIndex = 0;
                     }
                 }
@@ -328,6 +330,7 @@ namespace PrinoMex.PlaceUFinancijsko
                 if (cboVrstaTemeljnice.Focused)
                 {
                     PlFinStatics.args.TemeljnicaRow = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as PrinoMexDataSet.AVEVFKRow;
+                    PlFinStatics.args.TemeljnicaRowNG = ((DataRowView)cboVrstaTemeljnice.SelectedItem).Row as EvvarenNGDataSet.NalogVrstaRow;
                     args.TemeljnicaSelectedIndex = cboVrstaTemeljnice.SelectedIndex;
                 }
             }

@@ -109,13 +109,13 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                         // same row order as when it was saved.
                         cboVrstaTemeljnice.SelectedIndex = args.TemeljnicaSelectedIndex;
 
-                        args.TemeljnicaZalnotecRow = (cboVrstaTemeljnice.SelectedItem as DataRowView).Row as Zalnotec.TemeljnicaRadnaRow;
+                        args.TemeljnicaVrstaRow = (cboVrstaTemeljnice.SelectedItem as DataRowView).Row as Zalnotec.NalogVrstaRow;
                     }
                     else if (cboVrstaTemeljnice.Items.Count > 0)
                     {
                         cboVrstaTemeljnice.SelectedIndex = 0;
 
-                        args.TemeljnicaZalnotecRow = (cboVrstaTemeljnice.SelectedItem as DataRowView).Row as Zalnotec.TemeljnicaRadnaRow;
+                        args.TemeljnicaVrstaRow = (cboVrstaTemeljnice.SelectedItem as DataRowView).Row as Zalnotec.NalogVrstaRow;
                         args.TemeljnicaSelectedIndex = 0;
 
 

@@ -28,6 +28,9 @@ namespace PrinoMex.Moduli.Calrara
             this.btnMarinaRinaldi = new System.Windows.Forms.Button();
             this.btnElverix = new System.Windows.Forms.Button();
             this.btnOVS = new System.Windows.Forms.Button();
+            this.btnSepaXML = new System.Windows.Forms.Button();
+            this.btnFiskCertFix = new System.Windows.Forms.Button();
+            this.btnPlaceUFinancijsko = new System.Windows.Forms.Button();
             this.panelNadogradnja.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -182,6 +185,48 @@ namespace PrinoMex.Moduli.Calrara
             this.btnOVS.UseVisualStyleBackColor = false;
             this.btnOVS.Click += new System.EventHandler(this.btn1_Click);
             // 
+            // btnSepaXML
+            // 
+            this.btnSepaXML.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnSepaXML.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnSepaXML.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnSepaXML.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnSepaXML.ForeColor = System.Drawing.Color.DimGray;
+            this.btnSepaXML.Location = new System.Drawing.Point(27, 205);
+            this.btnSepaXML.Name = "btnSepaXML";
+            this.btnSepaXML.Size = new System.Drawing.Size(167, 120);
+            this.btnSepaXML.Text = "SEPA XML";
+            this.btnSepaXML.UseVisualStyleBackColor = false;
+            this.btnSepaXML.Click += new System.EventHandler(this.btn2_Click);
+            // 
+            // btnFiskCertFix
+            // 
+            this.btnFiskCertFix.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnFiskCertFix.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnFiskCertFix.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnFiskCertFix.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnFiskCertFix.ForeColor = System.Drawing.Color.DimGray;
+            this.btnFiskCertFix.Location = new System.Drawing.Point(200, 205);
+            this.btnFiskCertFix.Name = "btnFiskCertFix";
+            this.btnFiskCertFix.Size = new System.Drawing.Size(167, 120);
+            this.btnFiskCertFix.Text = "Fiskalni certifikat";
+            this.btnFiskCertFix.UseVisualStyleBackColor = false;
+            this.btnFiskCertFix.Click += new System.EventHandler(this.btn3_Click);
+            // 
+            // btnPlaceUFinancijsko
+            // 
+            this.btnPlaceUFinancijsko.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.btnPlaceUFinancijsko.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnPlaceUFinancijsko.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnPlaceUFinancijsko.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.btnPlaceUFinancijsko.ForeColor = System.Drawing.Color.DimGray;
+            this.btnPlaceUFinancijsko.Location = new System.Drawing.Point(373, 205);
+            this.btnPlaceUFinancijsko.Name = "btnPlaceUFinancijsko";
+            this.btnPlaceUFinancijsko.Size = new System.Drawing.Size(167, 120);
+            this.btnPlaceUFinancijsko.Text = "Plaće u financijsko";
+            this.btnPlaceUFinancijsko.UseVisualStyleBackColor = false;
+            this.btnPlaceUFinancijsko.Click += new System.EventHandler(this.btn4_Click);
+            // 
             // CalraraDashboard
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -197,6 +242,9 @@ namespace PrinoMex.Moduli.Calrara
             this.Controls.Add(this.panelNadogradnja);
             this.Controls.Add(this.lblNaziv);
             this.Controls.Add(this.btnOVS);
+            this.Controls.Add(this.btnSepaXML);
+            this.Controls.Add(this.btnFiskCertFix);
+            this.Controls.Add(this.btnPlaceUFinancijsko);
             this.DoubleBuffered = true;
             this.Name = "CalraraDashboard";
             this.Size = new System.Drawing.Size(826, 610);
@@ -221,5 +269,8 @@ namespace PrinoMex.Moduli.Calrara
         private System.Windows.Forms.Button btnOVS;
         private System.Windows.Forms.Button btnOVSIzvjesceOProdaji;
         private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Button btnSepaXML;
+        private System.Windows.Forms.Button btnFiskCertFix;
+        private System.Windows.Forms.Button btnPlaceUFinancijsko;
     }
 }

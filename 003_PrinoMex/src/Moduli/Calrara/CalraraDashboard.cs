@@ -9,7 +9,6 @@ using PrinoMex.LoginAndStuff;
 using PrinoMex.FiskCertFIX;
 
 using System.Data.SqlClient;
-using NXConnectivity;
 
 namespace PrinoMex.Moduli.Calrara
 {
@@ -207,7 +206,7 @@ namespace PrinoMex.Moduli.Calrara
                 // Nothing opens unless both the login and the application choice are confirmed.
                 if (chooseForm.ShowDialog() == DialogResult.OK)
                 {
-                    PlaceUZalnotecFinancijsko.SepaXML.SepaXMLGen ctrl = new PlaceUZalnotecFinancijsko.SepaXML.SepaXMLGen(chooseForm.AppID, loginForm.UserLoggedIn);
+                    global::PrinoMex.PlaceUZalnotecFinancijsko.SepaXML.SepaXMLGen ctrl = new global::PrinoMex.PlaceUZalnotecFinancijsko.SepaXML.SepaXMLGen(chooseForm.AppID, loginForm.UserLoggedIn);
                     ((Glavna)Application.OpenForms[0]).AddControlsToMainPanel(ctrl);
                 }
             }

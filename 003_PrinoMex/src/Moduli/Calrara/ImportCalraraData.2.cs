@@ -1,4 +1,3 @@
-using PrinoMex.Funkcije;
 using PrinoMex.PrinoMexDataSetTableAdapters;
 using System;
 using System.Collections.Generic;

@@ -462,8 +462,8 @@ namespace PrinoMex.Moduli.Calrara
 
                                     // Document totals accumulate in memory across all batches and
                                     // are written only by avezagTA.Update after the loop.
-                                    odabranaKalkulacija.PIZTOT_UNOS += Math.Round(artiklZaUnos.FAKTURNA_CIJENA * artiklZaUnos.PIZKOU, 2);
-                                    odabranaKalkulacija.TROSAK3_UNOS += Math.Round(artiklZaUnos.TROSAK_PRIJEVOZ * artiklZaUnos.PIZKOU, 2);
+                                    odabranaKalkulacija.PIZTOT_UNOS = (odabranaKalkulacija.IsPIZTOT_UNOSNull() ? 0 : odabranaKalkulacija.PIZTOT_UNOS) + Math.Round(artiklZaUnos.FAKTURNA_CIJENA * artiklZaUnos.PIZKOU, 2);
+                                    odabranaKalkulacija.TROSAK3_UNOS = (odabranaKalkulacija.IsTROSAK3_UNOSNull() ? 0 : odabranaKalkulacija.TROSAK3_UNOS) + artiklZaUnos.TROSAK_PRIJEVOZ;
 
 
 

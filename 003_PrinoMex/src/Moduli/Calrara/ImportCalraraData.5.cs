@@ -1,6 +1,5 @@
 using Microsoft.SqlServer.Server;
 using Ionic.Zip;
-using PrinoMex.Utils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,7 +8,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using static PrinoMex.Utils.UtilFunctions;
 
 
 namespace PrinoMex.Moduli.Calrara
@@ -630,19 +628,6 @@ namespace PrinoMex.Moduli.Calrara
                 components.Dispose();
             }
             base.Dispose(disposing);
-        }
-
-        /// <summary>
-        /// Selects the work that bw performs. It is set right before each RunWorkerAsync call.
-        /// </summary>
-        enum TipUvoza
-        {
-            Ucitavanje,
-            UcitavanjeGrupa,
-            UcitavanjeArtikala,
-            UcitavanjeAtributa,
-            OVS_MER,
-            NovaGrupa
         }
     }
 }

@@ -146,17 +146,16 @@ namespace PrinoMex.Moduli.Calrara
 
                             string skladistePozicija = "";
 
-                            // A GENDER of "d" maps to "F" and "u" maps to "M", ignoring case. Any
-                            // other value is copied as it stands, including the padding from its
-                            // 3-character field. Because of that padding, a single letter followed
-                            // by spaces does not match "d" or "u".
-                            if (item.GENDER.ToLower() == "d")
+                            // A GENDER of "d" maps to "F" and "u" maps to "M", ignoring case and the
+                            // padding of its 3-character field. Any other value is copied as it
+                            // stands, padding included.
+                            if (item.GENDER.Trim().ToLower() == "d")
                             {
                                 skladistePozicija = "F";
                             }
                             else
                             {
-                                if (item.GENDER.ToLower() == "u")
+                                if (item.GENDER.Trim().ToLower() == "u")
                                 {
                                     skladistePozicija = "M";
                                 }
@@ -169,9 +168,8 @@ namespace PrinoMex.Moduli.Calrara
                             row.SKLADISNA_POZICIJA = skladistePozicija;
                             row.SIFRA_GRUPE_KONTA = null;
                             row.Skladiste = "";
-                            // CIJENA_MP stores the raw file value without dividing by 100, unlike
-                            // CIJENA above.
-                            row.CIJENA_MP = Convert.ToDecimal(item.RETAIL_PRICE_1);
+                            // CIJENA_MP is the same retail price as CIJENA above.
+                            row.CIJENA_MP = Math.Round(Convert.ToDecimal(item.RETAIL_PRICE_1) / 100, 2);
                             row.POREZ_PNP = 0;
                             row.SIFRA_DRZAVE = item.COUNTRY;
                             row.PETAMBALAZA = "";
@@ -260,13 +258,13 @@ namespace PrinoMex.Moduli.Calrara
 
                                     string skladistePozicija = "";
 
-                                    if (item.GENDER.ToLower() == "d")
+                                    if (item.GENDER.Trim().ToLower() == "d")
                                     {
                                         skladistePozicija = "F";
                                     }
                                     else
                                     {
-                                        if (item.GENDER.ToLower() == "u")
+                                        if (item.GENDER.Trim().ToLower() == "u")
                                         {
                                             skladistePozicija = "M";
                                         }
@@ -279,7 +277,7 @@ namespace PrinoMex.Moduli.Calrara
                                     result.SKLADISNA_POZICIJA = skladistePozicija;
                                     result.SIFRA_GRUPE_KONTA = null;
                                     result.Skladiste = "";
-                                    result.CIJENA_MP = Convert.ToDecimal(item.RETAIL_PRICE_1);
+                                    result.CIJENA_MP = Math.Round(Convert.ToDecimal(item.RETAIL_PRICE_1) / 100, 2);
                                     result.POREZ_PNP = 0;
                                     result.SIFRA_DRZAVE = item.COUNTRY;
                                     result.PETAMBALAZA = "";

@@ -123,10 +123,9 @@ namespace PrinoMex.Moduli.Obvovio
                 {
                     var detalji = ura.Split(':');
 
-                    // The guard only checks for ten fields, but indexes up to 38 are read; a
-                    // shorter line throws, the catch returns false, and invoices added so far stay
-                    // in the list.
-                    if (detalji.Length >= 10)
+                    // Indexes up to 38 are read, so a shorter line is skipped rather than ending
+                    // the group through the catch.
+                    if (detalji.Length >= 39)
                     {
                         ObvovioURA gui = new ObvovioURA();
 
@@ -209,9 +208,9 @@ namespace PrinoMex.Moduli.Obvovio
                 {
                     var detalji = ira.Split(':');
 
-                    // Indexes up to 31 are read, so any line with fewer than 32 fields ends the
-                    // loop through the catch, keeping earlier invoices.
-                    if (detalji.Length >= 10)
+                    // Indexes up to 31 are read, so a shorter line is skipped rather than ending
+                    // the group through the catch.
+                    if (detalji.Length >= 32)
                     {
                         ObvovioIRA gui = new ObvovioIRA();
 

@@ -1,4 +1,3 @@
-using PrinoMex.Common;
 using System;
 using System.IO;
 

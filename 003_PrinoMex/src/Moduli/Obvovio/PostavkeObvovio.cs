@@ -1,4 +1,4 @@
-using ImportEskEvvaren;
+using static PrinoMex.Moduli.Obvovio.ImportEskEvvaren;
 using LanroRix;
 using System;
 using System.Collections.Generic;

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using PrinoMex.Moduli.Transferi.REST;
 
 // Implementation of IzvozDatoteke
 namespace PrinoMex.Moduli.Transferi {
@@ -168,7 +169,7 @@ namespace PrinoMex.Moduli.Transferi {
                         {
                             q.itemAmount = q.itemAmount + q.rowDiscountAmount;
                         }
-                        else if (!s.IsDE_POREZ_STOPANull() && s.DE_POPUST_STOPA < 0)
+                        else if (!s.IsDE_POPUST_STOPANull() && s.DE_POPUST_STOPA < 0)
                         {
                             q.itemAmount = q.itemAmount + q.rowDiscountAmount;
                         }
@@ -492,7 +493,7 @@ namespace PrinoMex.Moduli.Transferi {
                         movTransitTA.FillBy(dsTransfer.MovementTransitInfo, datum2);
                         if (dsTransfer.MovementTransitInfo.Count > 0)
                         {
-                            dsTransfer.MovementTransitInfo.Clear();
+                            foreach (var red in dsTransfer.MovementTransitInfo.ToList()) red.Delete();
                             movTransitTA.Update(dsTransfer.MovementTransitInfo);
                         }
 
@@ -975,6 +976,7 @@ namespace PrinoMex.Moduli.Transferi {
                         sveid.Add(x1);
                     }
                 }
+                dataset2.POS_STOCK.Clear();
                 int u = 0;
                 foreach (var id in sveid)
                 {

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
+using PrinoMex.Moduli.Transferi.REST;
 
 namespace PrinoMex.Moduli.Transferi
 {
@@ -157,7 +158,7 @@ namespace PrinoMex.Moduli.Transferi
                         {
                             tr.itemAmount = tr.itemAmount + tr.rowDiscountAmount;
                         }
-                        else if (!staRow.IsDE_POREZ_STOPANull() && staRow.DE_POPUST_STOPA<0)
+                        else if (!staRow.IsDE_POPUST_STOPANull() && staRow.DE_POPUST_STOPA<0)
                         {
                             tr.itemAmount = tr.itemAmount + tr.rowDiscountAmount;
                         }
@@ -427,7 +428,7 @@ namespace PrinoMex.Moduli.Transferi
                         movTransitTA.FillBy(dsTransfer.MovementTransitInfo, datumTranzit);
                         if (dsTransfer.MovementTransitInfo.Count > 0)
                         {
-                            dsTransfer.MovementTransitInfo.Clear();
+                            foreach (var red in dsTransfer.MovementTransitInfo.ToList()) red.Delete();
                             movTransitTA.Update(dsTransfer.MovementTransitInfo);
                         }
 

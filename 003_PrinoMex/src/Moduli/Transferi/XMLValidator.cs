@@ -18,7 +18,7 @@ namespace PrinoMex.Moduli.Transferi
             // A fresh builder per call keeps messages from an earlier run out of this one.
             sb = new StringBuilder();
             XmlReaderSettings settings = new XmlReaderSettings();
-            settings.Schemas.Add("http://www.w3.org/2001/XMLSchema", @"C:\Users\jdoe\Desktop\StoreSchemaMRefDoc.xsd");
+            settings.Schemas.Add(null, @"C:\Users\jdoe\Desktop\StoreSchemaMRefDoc.xsd");
             settings.ValidationType = ValidationType.Schema;
             // With a handler attached, validation errors are reported here instead of thrown, so
             // reading continues past them.

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.IO;
 
 using PrinoMex;
-using PrinoMex.SqlModule;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;

@@ -2,7 +2,6 @@ using LanroRix;
 using LanroRix.Enum;
 using PrinoMex.HelpClasses;
 using PrinoMex.Moduli.Vaga.Ispisi;
-using PrinoMex.Moduli.Vaga.Validations;
 using System;
 using System.ComponentModel;
 using System.Data;

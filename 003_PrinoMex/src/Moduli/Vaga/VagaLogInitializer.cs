@@ -124,7 +124,7 @@ namespace PrinoMex.Moduli.Vaga
                     hdr = "KORIGIRAN IZLAZ";
                 }
 
-                string value = hdr+ " Vrijeme: " + DateTime.Now.ToString() + " , ulaz tezina: " + ulaz.UlazTezina.ToString("N2")+ " ,izlaz težina: " + ulaz.IzlazTezina.ToString("N2") + " ulaz vozač: " + ulaz.UlazVozacID.ToString() + ", izlaz vozač: " + ulaz.IzlazVoziloID.ToString() + ",  vozilo: " + ulaz.IzlazVoziloID.ToString()+ ",operater ulaza : "+ ulaz.UlazOperater+ ", operater izlaz:  "+ulaz.IzlazOperater ;
+                string value = hdr+ " Vrijeme: " + DateTime.Now.ToString() + " , ulaz tezina: " + ulaz.UlazTezina.ToString("N2")+ " ,izlaz težina: " + ulaz.IzlazTezina.ToString("N2") + " ulaz vozač: " + ulaz.UlazVozacID.ToString() + ", izlaz vozač: " + ulaz.IzlazVozacID.ToString() + ",  vozilo: " + ulaz.IzlazVoziloID.ToString()+ ",operater ulaza : "+ ulaz.UlazOperater+ ", operater izlaz:  "+ulaz.IzlazOperater ;
 
                 var row = ds.VAGA_LOG.NewVAGA_LOGRow();
                 row.Date = DateTime.Now;

@@ -58,8 +58,8 @@ namespace PrinoMex.Moduli.Vaga
                 // step after the failing one is skipped and its label keeps "-".
                 VagaStatics.ConnString = HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.EvvarenRobnoVagaServer, PrinoMexStatic.EvvarenRobnoVagaBaza,
                    "evvaren", "PASSWORD_PLACEHOLDER", 120, false);
-                string posName = HelpMethods.GetKey("VagaNazivPOSBaze", Microsoft.Win32.RegistryValueKind.String,
-                      "EvvarenPOS_2009", "\\Vaga");
+                string posName = HelpMethods.GetKey("VagaPOSNazivBaze", Microsoft.Win32.RegistryValueKind.String,
+                      "EvvarenPOS_2009", "");
 
                 VagaStatics.ConnStringPOS = HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.EvvarenRobnoVagaServer, posName,
                 "evvaren", "PASSWORD_PLACEHOLDER", 120, false);

@@ -1,23 +1,8 @@
 #pragma warning disable IDE0044 // Add readonly modifier
 
 using Ionic.Zip;
-using NXConnectivity;
-using PrinoMex.DataExtract;
-using PrinoMex.DataExtract.Klijent;
-using PrinoMex.Fiskalizacija;
 using PrinoMex.HelpClasses;
-using PrinoMex.HelpClasses.AppControl;
-using PrinoMex.HelpClasses.Klase;
-using PrinoMex.HelpClasses.ModulControlleri;
-using PrinoMex.HelpClasses.Provjere;
-using PrinoMex.Kase;
-using PrinoMex.LogModuli;
-using PrinoMex.Moduli.Maloprodaja;
-using PrinoMex.Moduli.ModulBilanca.Posalji;
-using PrinoMex.Moduli.Provjere;
 using PrinoMex.Moduli.Vaga.VagaDataSetTableAdapters;
-using PrinoMex.PomocniObrasci;
-using PrinoMex.PopUpContols;
 using PrinoMex.Properties;
 using System;
 using System.Data;
@@ -43,7 +28,7 @@ namespace PrinoMex.Moduli.Vaga
         {
             try
             {
-                int LoggedOperaterID = VagaStatics.LoggedUserSifra;
+                string LoggedOperaterID = VagaStatics.LoggedUserSifra;
                 VagaDataSet.VAGA_IZLAZRow IzlazROW = (VagaDataSet.VAGA_IZLAZRow)vagaDS.VAGA_IZLAZ.NewVAGA_IZLAZRow();
 
                 IzlazROW.IzlazAktivan = true;
@@ -660,7 +645,7 @@ namespace PrinoMex.Moduli.Vaga
                     // The code is padded to 10 characters before matching the combo values; "123"
                     // becomes "123" followed by seven spaces.
                     txtPrevagaUsluga.SelectedValue = txtUslugaSifra.Text.PadRight(10, ' ');
-                    txtKolicinausluge.ValueAsDcm = 1;
+                    txtKolicinaUslugee.ValueAsDcm = 1;
                 }
             }
             catch

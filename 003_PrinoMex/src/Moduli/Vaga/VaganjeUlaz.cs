@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using HelpClasses;
 using System.Data.SqlClient;
 using IOFile = System.IO.File;
-using PrinoMex.Proracun.WindowForms.Proracun;
-using HelpClasses.Validacija;
 
 namespace PrinoMex.Moduli.Vaga
 {

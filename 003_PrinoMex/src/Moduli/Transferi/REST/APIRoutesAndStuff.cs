@@ -7,7 +7,7 @@ namespace PrinoMex.Moduli.Transferi.REST
     /// </summary>
     public class APIRoutesAndStuff
     {
-        public static string Server = @"https://api.transferservice.example";
+        public static string Server = PrinoMex.HelpClasses.HelpMethods.GetKey("TransferiRESTServer", Microsoft.Win32.RegistryValueKind.String, @"https://api.transferservice.example", "");
         public static string Path = @"api/produkcija/transfer/public";
         public static string APIUsername = "<API_USERNAME>";
         public static string APIPass = "<API_PASSWORD>";
