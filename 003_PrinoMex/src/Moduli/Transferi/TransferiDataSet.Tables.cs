@@ -5,11 +5,6 @@ namespace PrinoMex.Moduli.Transferi {
     ///Represents a strongly typed in-memory cache of data: the POS tables of the transfer screens, with the
     ///columns they use. Tables whose columns no code reads take what their SELECT * returns.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlRootAttribute("TransferiDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TransferiDataSet : global::System.Data.DataSet {
         private TB_FIRMEDataTable tableTB_FIRME;
         private TB_FIRME_OBJEKTIDataTable tableTB_FIRME_OBJEKTI;
@@ -78,6 +73,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnCH_NAZIV_FIRME = this.AddColumn("CH_NAZIV_FIRME", typeof(string));
                 this.columnCompanyCode = this.AddColumn("CompanyCode", typeof(string));
             }
+            internal TB_FIRMEDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_FIRMERow(builder); }
         }
 
@@ -94,6 +90,7 @@ namespace PrinoMex.Moduli.Transferi {
             public TB_FIRME_OBJEKTIDataTable() : base("TB_FIRME_OBJEKTI") {
                 this.columnWUCode = this.AddColumn("WUCode", typeof(string));
             }
+            internal TB_FIRME_OBJEKTIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_FIRME_OBJEKTIRow(builder); }
         }
 
@@ -110,6 +107,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnCH_NAZIV = this.AddColumn("CH_NAZIV", typeof(string));
                 this.columnCH_VRIJEDNOST = this.AddColumn("CH_VRIJEDNOST", typeof(string));
             }
+            internal TB_PARAMETRIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_PARAMETRIRow(builder); }
         }
 
@@ -122,22 +120,32 @@ namespace PrinoMex.Moduli.Transferi {
 
         public partial class tb_temeDataTable : global::System.Data.DataTable {
             public tb_temeDataTable() : base("tb_teme") { }
+            internal tb_temeDataTable(global::System.Data.DataTable table) : this() { }
+            internal void InitVars() { }
         }
 
         public partial class TB_ARTIKLI_JMJDataTable : global::System.Data.DataTable {
             public TB_ARTIKLI_JMJDataTable() : base("TB_ARTIKLI_JMJ") { }
+            internal TB_ARTIKLI_JMJDataTable(global::System.Data.DataTable table) : this() { }
+            internal void InitVars() { }
         }
 
         public partial class TB_ARTIKLI_POREZIDataTable : global::System.Data.DataTable {
             public TB_ARTIKLI_POREZIDataTable() : base("TB_ARTIKLI_POREZI") { }
+            internal TB_ARTIKLI_POREZIDataTable(global::System.Data.DataTable table) : this() { }
+            internal void InitVars() { }
         }
 
         public partial class TB_ARTIKLI_GRUPEDataTable : global::System.Data.DataTable {
             public TB_ARTIKLI_GRUPEDataTable() : base("TB_ARTIKLI_GRUPE") { }
+            internal TB_ARTIKLI_GRUPEDataTable(global::System.Data.DataTable table) : this() { }
+            internal void InitVars() { }
         }
 
         public partial class TB_NAKNADEDataTable : global::System.Data.DataTable {
             public TB_NAKNADEDataTable() : base("TB_NAKNADE") { }
+            internal TB_NAKNADEDataTable(global::System.Data.DataTable table) : this() { }
+            internal void InitVars() { }
         }
 
         public partial class TB_ARTIKLIDataTable : TransferiDataSetTable<TB_ARTIKLIRow> {
@@ -147,6 +155,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnCH_SIFRA_ARTIKLA = this.AddColumn("CH_SIFRA_ARTIKLA", typeof(string));
                 this.columnCH_SIFRA_ARTIKLA_ROBNO = this.AddColumn("CH_SIFRA_ARTIKLA_ROBNO", typeof(string));
             }
+            internal TB_ARTIKLIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_ARTIKLIRow(builder); }
         }
 
@@ -167,6 +176,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnCH_ATRIBUT_6 = this.AddColumn("CH_ATRIBUT_6", typeof(string));
                 this.columnCH_ATRIBUT_10 = this.AddColumn("CH_ATRIBUT_10", typeof(string));
             }
+            internal TB_ARTIKLI_ATRIBUTIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_ARTIKLI_ATRIBUTIRow(builder); }
         }
 
@@ -190,6 +200,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnDE_CIJENA = this.AddColumn("DE_CIJENA", typeof(decimal));
                 this.columnDE_CIJENA_NABAVA = this.AddColumn("DE_CIJENA_NABAVA", typeof(decimal));
             }
+            internal TB_ARTIKLI_OBJEKTIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_ARTIKLI_OBJEKTIRow(builder); }
         }
 
@@ -210,6 +221,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnDE_IZNOS_POPUSTA = this.AddColumn("DE_IZNOS_POPUSTA", typeof(decimal));
                 this.columnDT_DATUM = this.AddColumn("DT_DATUM", typeof(global::System.DateTime));
             }
+            internal TB_RACUNIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_RACUNIRow(builder); }
         }
 
@@ -234,6 +246,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnDE_POREZ_IZNOS = this.AddColumn("DE_POREZ_IZNOS", typeof(decimal));
                 this.columnDE_KOLICINA = this.AddColumn("DE_KOLICINA", typeof(decimal));
             }
+            internal TB_RACUNI_STAVKEDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_RACUNI_STAVKERow(builder); }
         }
 
@@ -264,6 +277,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnDateCreated = this.AddColumn("DateCreated", typeof(global::System.DateTime));
                 this.columnDateExportedData = this.AddColumn("DateExportedData", typeof(global::System.DateTime));
             }
+            internal MovementMasterDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MovementMasterRow(builder); }
         }
 
@@ -293,6 +307,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnSifraEvvaren = this.AddColumn("SifraEvvaren", typeof(string));
                 this.columnSenderCode = this.AddColumn("SenderCode", typeof(string));
             }
+            internal MovementSlaveDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MovementSlaveRow(builder); }
         }
 
@@ -333,6 +348,7 @@ namespace PrinoMex.Moduli.Transferi {
             }
             public MovementTransitInfoRow NewMovementTransitInfoRow() { return ((MovementTransitInfoRow)(this.NewRow())); }
             public void AddMovementTransitInfoRow(MovementTransitInfoRow row) { this.Rows.Add(row); }
+            internal MovementTransitInfoDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new MovementTransitInfoRow(builder); }
         }
 
@@ -365,6 +381,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.columnKorisnikOtvorioExp = this.AddColumn("KorisnikOtvorioExp", typeof(string));
                 this.columnKorisnikZatvorioExp = this.AddColumn("KorisnikZatvorioExp", typeof(string));
             }
+            internal TB_SMJENEDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_SMJENERow(builder); }
         }
 
@@ -389,6 +406,7 @@ namespace PrinoMex.Moduli.Transferi {
                 this.column_ID_KORISNICI = this.AddColumn("_ID_KORISNICI", typeof(long));
                 this.columnCH_IME_KORISNIKA = this.AddColumn("CH_IME_KORISNIKA", typeof(string));
             }
+            internal TB_KORISNICIDataTable(global::System.Data.DataTable table) : this() { }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_KORISNICIRow(builder); }
         }
 
@@ -410,6 +428,7 @@ namespace PrinoMex.Moduli.Transferi {
             this.Columns.Add(column);
             return column;
         }
+        internal void InitVars() { }
         protected override global::System.Type GetRowType() { return typeof(TRow); }
     }
 }
