@@ -1431,7 +1431,7 @@ WHERE     (dbo.TB_RACUNI_STAVKE.DE_KOLICINA < 0) AND (CONVERT(date, dbo.TB_RACUN
             // line is drawn at y = 30 + 40 = 70.
             for (int i = currPos; i < strLinija.Length; i++)
             {
-                currPos = i;
+                currPos = i + 1;
                 e.Graphics.DrawString(strLinija[i], font, Brushes.Black, (float)offsetX, (float)(offsetY + offsetCurr));
                 offsetCurr += (int)lineHeight;
 

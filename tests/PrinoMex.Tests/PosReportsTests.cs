@@ -1,7 +1,9 @@
 using Microsoft.Win32;
 using PrinoMex.HelpClasses;
 using System;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -43,7 +45,7 @@ namespace PrinoMex.Tests
                 SELECT ID_RACUNI, 1, SUM(DE_IZNOS_ZA_PLATITI) FROM TB_RACUNI_STAVKE GROUP BY ID_RACUNI");
         }
 
-        private static string Run(int report, DateTime day, Action<string> messages = null)
+        private static string Run(int report, DateTime day, Action<string> messages = null, Action<Func<string, Control>> then = null)
         {
             string text = null;
             UiHelper.RunSta(() =>
@@ -64,6 +66,7 @@ namespace PrinoMex.Tests
                     Thread.Sleep(20);
                 }
                 text = Find("textBoxReport").Text;
+                then?.Invoke(Find);
                 form.Close();
             });
             return text;
@@ -105,6 +108,46 @@ namespace PrinoMex.Tests
             string zbirni = Run(0, new DateTime(2026, 12, 20), m => message = m);
             Assert.Null(message);
             Assert.Matches(@"SVEUKUPNO:\s+0\s", zbirni);
+        }
+
+        [Fact]
+        public void Print_WritesTheReportAsPdf()
+        {
+            Setup(TestDb.Server);
+            var start = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(TestDb.Root, "stubs", "Printer", "start.sh") + "\"") { UseShellExecute = false });
+            start.WaitForExit();
+            Assert.Equal(0, start.ExitCode);
+            string pdfDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            DateTime since = DateTime.UtcNow.AddSeconds(-1);
+
+            Run(0, new DateTime(2026, 12, 10), then: find =>
+            {
+                // Mono's PrintDialog: a CommonDialog form titled "Print" whose AcceptButton is OK.
+                UiHelper.OnForm<Form>(dialog =>
+                {
+                    if (dialog.Text != "Print" || dialog.AcceptButton == null)
+                        return false;
+                    dialog.AcceptButton.PerformClick();
+                    return true;
+                });
+                ((Button)find("btnPrint")).PerformClick();
+            });
+
+            string text = "";
+            var end = DateTime.Now.AddSeconds(30);
+            while (!text.Contains("SVEUKUPNO") && DateTime.Now < end)
+            {
+                Thread.Sleep(200);
+                string pdf = Directory.Exists(pdfDir) ? Directory.GetFiles(pdfDir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTimeUtc(f) >= since) : null;
+                if (pdf != null)
+                    using (var pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }))
+                    {
+                        text = pdftotext.StandardOutput.ReadToEnd();
+                        pdftotext.WaitForExit();
+                    }
+            }
+            Assert.Matches(@"Centar\s+Ana Anić\s+1\s+20,00", text);
+            Assert.Matches(@"SVEUKUPNO:\s+27,50", text);
         }
     }
 }
