@@ -60,7 +60,7 @@ ROUTES = [
     ("PUT", "/upd/transferwu/by/id/{id}", upd("transferwu")),
     ("DELETE", "/del/transfer/wu/by/id/{id}", delete("transferwu")),
 ]
-# The terminal catalogue API (the program's registry value TerminalRESTServer), same base path
+# The terminal catalogue API (served by the transfer service: registry value TransferiRESTServer), same base path
 for e in ("artikal", "partner", "operater", "mjotp"):
     STORE[e] = ("Id", {})
     ROUTES += [("GET", "/sel/all/" + e, sel_all(e)), ("POST", "/add/" + e, add(e)),

@@ -20,7 +20,7 @@ namespace PrinoMex.Tests
         {
             UiHelper.ResetRegistry();
             // The terminal's APIRoutesAndStuff reads this once, when it is first used in the test run; the port is start.sh's.
-            HelpMethods.SetKey("TerminalRESTServer", "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("RESTSTANDIN_PORT") ?? "5080"), RegistryValueKind.String, "");
+            HelpMethods.SetKey("TransferiRESTServer", "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("RESTSTANDIN_PORT") ?? "5080"), RegistryValueKind.String, "");
         }
 
         [Fact]

@@ -21,8 +21,7 @@ namespace PrinoMex.Tests
                     foreach (string name in key.GetValueNames())
                         key.DeleteValue(name);
             // The REST services are the stand-in on this machine (stubs/RestServices).
-            foreach (string name in new[] { "TransferiRESTServer", "TerminalRESTServer" })
-                HelpClasses.HelpMethods.SetKey(name, "http://127.0.0.1:5080", RegistryValueKind.String, "");
+            HelpClasses.HelpMethods.SetKey("TransferiRESTServer", "http://127.0.0.1:5080", RegistryValueKind.String, "");
         }
 
         private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();

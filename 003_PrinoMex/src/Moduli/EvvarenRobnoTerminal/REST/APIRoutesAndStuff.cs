@@ -1,32 +1,11 @@
 namespace EvvarenRobnoTerminal.CentarLicenciranja.REST
 {
     /// <summary>
-    /// Route strings for the terminal catalogue service, in the shape of PrinoMex.Moduli.Transferi.REST.APIRoutesAndStuff.
-    /// Server and Path must stay above the fields that call GetServerCombinedString.
+    /// Route strings for the terminal catalogue, which the transfer service serves: its read routes and server
+    /// setting are those of PrinoMex.Moduli.Transferi.REST.APIRoutesAndStuff; the add, update and delete routes follow them.
     /// </summary>
-    public class APIRoutesAndStuff
+    public class APIRoutesAndStuff : PrinoMex.Moduli.Transferi.REST.APIRoutesAndStuff
     {
-        public static string Server = PrinoMex.HelpClasses.HelpMethods.GetKey("TerminalRESTServer", Microsoft.Win32.RegistryValueKind.String, @"https://api.transferservice.example", "");
-        public static string Path = @"api/produkcija/transfer/public";
-        public static string APIUsername = "<API_USERNAME>";
-        public static string APIPass = "<API_PASSWORD>";
-
-        //dohvat podataka
-        public static string SelectAllArtikle = GetServerCombinedString() + @"/sel/all/artikal";
-        public static string SelectAllPartnere = GetServerCombinedString() + @"/sel/all/partner";
-        public static string SelectAllOperatere = GetServerCombinedString() + @"/sel/all/operater";
-        public static string SelectAllMjestaOtpreme = GetServerCombinedString() + @"/sel/all/mjotp";
-        public static string SelectAllDokumentZaglavlje = GetServerCombinedString() + @"/sel/all/dokzag";
-        public static string SelectAllDokumentStavke = GetServerCombinedString() + @"/sel/all/doksta";
-        public static string SelectAllDokumentZaglavljeByStatus(string status)
-        {
-            return GetServerCombinedString() + @"/sel/all/dokzag/by/status/" + status;
-        }
-        public static string SelectAllDokumentStavkeByZaglavljeStatus(string status)
-        {
-            return GetServerCombinedString() + @"/sel/all/doksta/by/dokid/status/" + status;
-        }
-
         //unos podataka:
         public static string AddNewArtikal = GetServerCombinedString() + @"/add/artikal";
         public static string AddNewPartner = GetServerCombinedString() + @"/add/partner";
