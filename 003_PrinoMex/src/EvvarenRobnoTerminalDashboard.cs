@@ -39,7 +39,6 @@ namespace PrinoMex
             // The order of this list sets the layout order in ArrangeGUIButtons.
             listaModula.Add(this.btnApp1);
             listaModula.Add(this.btnApp3);
-            Resize += (s, e) => ArrangeGUIButtons();
         }
 
         private void btn1_Click(object sender, EventArgs e)

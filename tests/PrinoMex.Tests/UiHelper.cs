@@ -88,6 +88,13 @@ namespace PrinoMex.Tests
             });
         }
 
+        /// <summary>The pairs of a dashboard's tiles (its buttons) and title label whose bounds intersect.</summary>
+        public static List<string> Overlaps(Control dashboard)
+        {
+            var tiles = dashboard.Controls.Cast<Control>().Where(c => c is Button || c.Name == "lblNaziv").ToList();
+            return tiles.SelectMany((a, i) => tiles.Skip(i + 1).Where(b => a.Bounds.IntersectsWith(b.Bounds)).Select(b => a.Name + "/" + b.Name)).ToList();
+        }
+
         private static string MessageText(Form form)
         {
             var field = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);

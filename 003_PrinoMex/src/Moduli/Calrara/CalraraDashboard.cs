@@ -26,7 +26,6 @@ namespace PrinoMex.Moduli.Calrara
             this.listaModula.Add(btnOVS);
             this.listaModula.Add(btnElverix);
             this.listaModula.Add(btnMarinaRinaldi);
-            Resize += (s, e) => ArrangeGUIButtons();
 
         }
 
