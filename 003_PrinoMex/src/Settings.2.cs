@@ -1162,6 +1162,7 @@ namespace PrinoMex
             this.btnPonitiOVSExportLokaciju.TabIndex = 96;
             this.btnPonitiOVSExportLokaciju.Text = "Ponisti";
             this.btnPonitiOVSExportLokaciju.UseVisualStyleBackColor = false;
+            this.btnPonitiOVSExportLokaciju.Click += new System.EventHandler(this.btnPonitiOVSExportLokaciju_Click);
             // 
             // btnOdaberiOVSExportLokacija
             // 
@@ -1848,6 +1849,7 @@ namespace PrinoMex
             this.btnResetEvvarenURALokacija.TabIndex = 104;
             this.btnResetEvvarenURALokacija.Text = "Reset";
             this.btnResetEvvarenURALokacija.UseVisualStyleBackColor = false;
+            this.btnResetEvvarenURALokacija.Click += new System.EventHandler(this.btnResetEvvarenURALokacija_Click);
             // 
             // btnOdaberiEvvarenURALokaciju
             // 

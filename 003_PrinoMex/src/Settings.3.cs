@@ -288,6 +288,16 @@ namespace PrinoMex
         {
             this.txtAtlanticLokacijaDnevniPrometi.Text = "";
         }
+
+        private void btnPonitiOVSExportLokaciju_Click(object sender, EventArgs e)
+        {
+            this.txtCalraraOVSIzvozLokacija.Text = "";
+        }
+
+        private void btnResetEvvarenURALokacija_Click(object sender, EventArgs e)
+        {
+            this.txtEvvarenURALokacijaIzvoza.Text = "";
+        }
         #endregion
     }
 }

@@ -30,9 +30,14 @@ namespace PrinoMex.Tests
         public void Prihvati_SavesValues_AndNewFormReadsThemBack()
         {
             UiHelper.ResetRegistry();
+            HelpMethods.SetKey("CalraraOVSIzvozLokacijaDatoteke", "/tmp/ovs", RegistryValueKind.String, "\\Calrara");
             UiHelper.RunSta(() =>
             {
             Settings form = OpenSettings();
+            Assert.Equal("/tmp/ovs", Find<TextBox>(form, "txtCalraraOVSIzvozLokacija").Text);
+            TreeView tree = Find<TreeView>(form, "treeView");
+            tree.SelectedNode = tree.Nodes.Find("CalraraOVSIzvoz", true)[0];
+            Find<Button>(form, "btnPonitiOVSExportLokaciju").PerformClick();
             Find<TextBox>(form, "txtOib").Text = "69435151530";
             Find<TextBox>(form, "txtNazivFirme").Text = "Firma d.o.o.";
             Find<TextBox>(form, "txtSepaXMLLocation").Text = "/tmp/sepa";
@@ -47,6 +52,7 @@ namespace PrinoMex.Tests
             Assert.Equal("VagaPOS", HelpMethods.GetKey("VagaPOSNazivBaze", RegistryValueKind.String, "", ""));
             Assert.NotEqual("atlantic", HelpMethods.GetKey("AtlanticUsername", RegistryValueKind.String, "", ""));
             Assert.Equal("kasa-srv", PrinoMexStatic.TransferiKasaNazivServera);
+            Assert.Equal("", HelpMethods.GetKey("CalraraOVSIzvozLokacijaDatoteke", RegistryValueKind.String, "x", "\\Calrara"));
 
             Settings again = OpenSettings();
             Assert.Equal("69435151530", Find<TextBox>(again, "txtOib").Text);
@@ -55,6 +61,7 @@ namespace PrinoMex.Tests
             Assert.Equal("VagaPOS", Find<TextBox>(again, "txtVagaEvvarenPosBAZANaziv").Text);
             Assert.Equal("kasa-srv", Find<TextBox>(again, "txtTransferKasaServer").Text);
             Assert.Equal("atlantic", Find<TextBox>(again, "txtAtlanticUsernameDnevniPrometi").Text);
+            Assert.Equal("", Find<TextBox>(again, "txtCalraraOVSIzvozLokacija").Text);
             again.Close();
             });
         }
