@@ -155,7 +155,7 @@ GO
 CREATE TABLE [dbo].[VIRMANI] (
     [APLIKACIJA]               [nvarchar](30) NOT NULL,
     [RBR]                      [int] NOT NULL,
-    [IZNOS]                    [decimal](18, 4) NULL,
+    [IZNOS]                    [decimal](18, 2) NULL,
     [DATUM_VAL]                [datetime] NULL,
     [DATUM_POD]                [datetime] NULL,
     [NALOGODAVAC_1_RED]        [nvarchar](100) NULL,

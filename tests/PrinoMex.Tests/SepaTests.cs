@@ -91,7 +91,7 @@ namespace PrinoMex.Tests
             Assert.Equal(new[] { "NETO PLACA", "DOPRINOSI" }, grupe.Select(g => g.Element(ns + "PmtInfId").Value));
             Assert.Equal(new[] { "2", "1" }, grupe.Select(g => g.Element(ns + "NbOfTxs").Value));
             Assert.Equal(new[] { 2000m, 300m }, grupe.Select(g => decimal.Parse(g.Element(ns + "CtrlSum").Value, CultureInfo.InvariantCulture)));
-            Assert.Equal(new[] { 1234.56m, 765.44m, 300m }, doc.Descendants(ns + "InstdAmt").Select(e => decimal.Parse(e.Value, CultureInfo.InvariantCulture)));
+            Assert.Equal(new[] { "1234.56", "765.44", "300.00" }, doc.Descendants(ns + "InstdAmt").Select(e => e.Value));
             Assert.Equal(new[] { "HR1210010051863000160", "HR2124020061100000001", "HR2124020061100000002", "HR1210010051863000160", "HR1210010051863000160" },
                 doc.Descendants(ns + "IBAN").Select(e => e.Value));
             Assert.Equal(new[] { "SALA", "SALA", "OTHR" }, doc.Descendants(ns + "Purp").Select(e => e.Value));
