@@ -231,31 +231,59 @@ namespace PrinoMex.Tests
             Assert.Equal(new object[] { 125m, 6.25m }, Upit(conn, "SELECT PIZTOT_UNOS, TROSAK3_UNOS FROM AVEZAG WHERE PPKBRD = '1'").Single());
         }
 
+        /// <summary>Answers the next document dialog with the document of that number.</summary>
+        private static void OdaberiDokument(string broj)
+        {
+            UiHelper.OnForm<OdabirKalkulacije>(d =>
+            {
+                var grid = Field<DataGridView>(d, "dgvDokumenti");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString().Trim() == broj).Cells[0];
+                Field<Button>(d, "btnOdaberi").PerformClick();
+                return true;
+            });
+        }
+
         [Fact]
-        public void Mer_SignedQuantitiesFromStock_UnknownEanAndMalformedSkipped()
+        public void PackingListThenTwoMer_SignedQuantitiesFromStock_EachDocumentItsOwnRows()
         {
             string conn = Baza("CalraraMer", "INSERT INTO ARTIKLI_ATRIB (SIFRA_ARTIKLA, EAN_CODE) VALUES ('000000001', '3800000000011'), ('000000001', '3800000000028');" +
                 "INSERT INTO AVESTA (PPSSKL, PPSKAT, PIZKOL, PIZNCJ, PIZCJPVP, PIZCJPMP) VALUES ('0042', '000000001', 20, 7.5, 10, 12.5);" +
-                "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK) VALUES ('5', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-20')");
+                "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK, PIZZT3, PIZTOT, OBRACUNSKI_TECAJX100) VALUES ('1', 'KA', '0042', 'EUR', '001', 'P1', '2026-01-15', 50, 1000, 100);" +
+                "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK) VALUES ('5', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-20'), ('6', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-21')");
+            Func<string, string, string> dt = (kolicina, kod) => Zapis(0, "DT", 2, "0001", 6, "0042", 10, "000000777", 72, "000000001", 81, "MAJICA", 242, kolicina, 273, "00012500000", 305, "EUR", 326, kod);
+            string packing = Datoteka("DDT_0042.txt", Zapis(0, "HD", 2, "0001", 6, "0042"), dt("000000004", "3800000000011"), dt("000000006", "3800000000028"));
             Func<string, string, string, string> mer = (kod, kolicina, predznak) => Zapis(0, "MERCTRAN", 8, "0042", 12, "20260120", 20, "0001", 24, kod, 37, kolicina, 44, predznak, 118, "EUR", 121, "000000012500000");
-            string datoteka = Datoteka("MER_0042.txt", "INIT MER 20260120 0042",
+            string prvi = Datoteka("MER_0042.txt", "INIT MER 20260120 0042",
                 mer("3800000000011", "0000005", " "),
                 mer("3800000000028", "0000003", "-"),
                 mer("3800000000099", "0000001", " "),
                 mer("3800000000011", "0000100", " ").PadRight(165) + "X",
                 "FINE MER");
+            string drugi = Datoteka("MER_0042_2.txt", "INIT MER 20260121 0042", mer("3800000000011", "0000001", " "), "FINE MER");
 
             NaEkranu(uvoz =>
             {
-                Field<TextBox>(uvoz, "txtMerPath").Text = datoteka;
-                Pokreni(uvoz, "bwUvozMERDat", w => w.RunWorkerAsync(datoteka));
-                UiHelper.OnForm<OdabirKalkulacije>(d => { Field<Button>(d, "btnOdaberi").PerformClick(); return true; });
-                Call(uvoz, "btnOdabirDokumenta_Click");
-                Pokreni(uvoz, "bw", w => Call(uvoz, "btnPokreniUvozMER_Click"));
+                Field<TextBox>(uvoz, "txtPathPacking").Text = packing;
+                Pokreni(uvoz, "bwUvozPackListeDat", w => w.RunWorkerAsync(packing));
+                OdaberiDokument("1");
+                Call(uvoz, "btnOdabirKalkulacije_Click");
+                Pokreni(uvoz, "bw", w => Call(uvoz, "btnPokreniUvozPackListe_Click"));
+                foreach (var datoteka in new[] { new[] { prvi, "5" }, new[] { drugi, "6" } })
+                {
+                    Field<TextBox>(uvoz, "txtMerPath").Text = datoteka[0];
+                    Pokreni(uvoz, "bwUvozMERDat", w => w.RunWorkerAsync(datoteka[0]));
+                    OdaberiDokument(datoteka[1]);
+                    Call(uvoz, "btnOdabirDokumenta_Click");
+                    Pokreni(uvoz, "bw", w => Call(uvoz, "btnPokreniUvozMER_Click"));
+                }
             });
 
-            Assert.Equal(new object[] { "000000001", 2m, 7.5m, 15m }, Upit(conn, "SELECT PSKKAT, PIZKOU, PIZCJN, FAKTURNA_VRIJEDNOST_UKUPNO FROM AVEPRO WHERE PPSBRD = '5'").Single());
-            Assert.Equal(new[] { "3800000000011|5", "3800000000028|-3" }, Upit(conn, "SELECT EAN_CODE, ULAZ FROM AVEPRO_ATRIB ORDER BY EAN_CODE").Select(r => r[0] + "|" + ((decimal)r[1]).ToString("0.##", CultureInfo.InvariantCulture)));
+            Assert.Equal(new[] { "KA|1|10", "MP|5|2", "MP|6|1" }, Upit(conn, "SELECT PPSVRK, PPSBRD, PIZKOU FROM AVEPRO WHERE PSKKAT = '000000001' ORDER BY PPSVRK, PPSBRD")
+                .Select(r => r[0].ToString().Trim() + "|" + r[1].ToString().Trim() + "|" + ((decimal)r[2]).ToString("0.##", CultureInfo.InvariantCulture)));
+            Assert.Equal(7.5m, Upit(conn, "SELECT PIZCJN FROM AVEPRO WHERE PPSBRD = '5'").Single()[0]);
+            Assert.Equal(new[] { "KA|1|3800000000011|4", "KA|1|3800000000028|6", "MP|5|3800000000011|5", "MP|5|3800000000028|-3", "MP|6|3800000000011|1" },
+                Upit(conn, "SELECT PPSVRK, PPKBRD, EAN_CODE, ULAZ FROM AVEPRO_ATRIB ORDER BY PPSVRK, PPKBRD, EAN_CODE")
+                .Select(r => r[0].ToString().Trim() + "|" + r[1].ToString().Trim() + "|" + r[2] + "|" + ((decimal)r[3]).ToString("0.##", CultureInfo.InvariantCulture)));
             Assert.Equal(new object[] { 15m, 15m, 25m }, Upit(conn, "SELECT PIZTOT, PIZTOT_UNOS, DEVIZNI_IZNOS FROM AVEZAG WHERE PPKBRD = '5'").Single());
         }
 
@@ -267,15 +295,18 @@ namespace PrinoMex.Tests
             var poruke = new List<string>();
             UiHelper.RunSta(() =>
             {
-                var dashboard = new CalraraDashboard();
-                var glavna = new Glavna(dashboard);
+                var glavna = new Glavna(null);
                 glavna.Show();
+                var moduli = (ToolStripMenuItem)glavna.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Moduli");
+                moduli.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Calrara uvoz / izvoz").PerformClick();
+                var dashboard = (CalraraDashboard)glavna.Controls.OfType<Panel>().Single().Controls[0];
                 foreach (string tile in new[] { "btnSepaXML", "btnFiskCertFix", "btnPlaceUFinancijsko" })
                 {
                     UiHelper.OnMessageBox(poruke.Add);
                     Field<Button>(dashboard, tile).PerformClick();
                 }
                 Assert.Same(dashboard, glavna.Controls.OfType<Panel>().Single().Controls[0]);
+                Assert.Empty(UiHelper.Overlaps(dashboard));
                 glavna.Close();
             });
             Assert.Equal(3, poruke.Count(p => p.Contains("Nemate ovlasti")));

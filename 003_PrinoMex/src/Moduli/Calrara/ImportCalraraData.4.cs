@@ -340,7 +340,10 @@ namespace PrinoMex.Moduli.Calrara
 
                 int listaBr = 0;
                 var textArray = File.ReadAllLines(e.Argument.ToString());
-                listaListaMER.Add(new List<PrinoMexDataSet.OVS_MERRow>());
+                dataset.AVEPRO.Clear();
+                dataset.AVEPRO_ATRIB.Clear();
+                listaSifriArtikalaMERKojiNisuNadjeni.Clear();
+                listaListaMER = new List<List<PrinoMexDataSet.OVS_MERRow>> { new List<PrinoMexDataSet.OVS_MERRow>() };
                 List<string> listatemp = new List<string>();
 
 
