@@ -14,7 +14,7 @@ namespace PrinoMex.Tests
 
         /// <summary>
         /// A weighbridge database (warehouse 01 whose delivery notes are at number 41, article K1 priced in the
-        /// warehouse, a partner, a driver, a truck) and its POS database, which knows K1; the operator is logged in.
+        /// warehouse, a partner, a driver, a truck) and its POS database, which knows K1 as its article 2; the operator is logged in.
         /// </summary>
         public VagaTests()
         {
@@ -30,7 +30,7 @@ namespace PrinoMex.Tests
                 INSERT INTO VAGA_VOZILO (VoziloRegOznaka, VoziloTara) VALUES ('ZG-123-AB', 12000)");
             TestDb.Execute(pos, @"INSERT INTO TB_ARTIKLI_POREZI (CH_OPIS_POREZA, DE_STOPA_POREZA) VALUES ('PDV 25%', 25);
                 INSERT INTO TB_ARTIKLI_JMJ (CH_JMJ) VALUES ('t');
-                INSERT INTO TB_ARTIKLI (CH_SIFRA_ARTIKLA, CH_NAZIV_ARTIKLA, DE_CIJENA, ID_ARTIKLI_POREZI, ID_ARTIKLI_JMJ) VALUES ('K1', 'Kamen', 20, 1, 1)");
+                INSERT INTO TB_ARTIKLI (CH_SIFRA_ARTIKLA, CH_NAZIV_ARTIKLA, DE_CIJENA, ID_ARTIKLI_POREZI, ID_ARTIKLI_JMJ) VALUES ('U1', 'Utovar', 5, 1, 1), ('K1', 'Kamen', 20, 1, 1)");
             VagaStatics.ConnString = vaga;
             VagaStatics.ConnStringPOS = pos;
             VagaStatics.LoggedUser = "vagar";
@@ -120,7 +120,7 @@ namespace PrinoMex.Tests
                     Assert.Contains("pripremljen", Click(screen, "btnMaloprodajniRacun"));
                 }
             });
-            Assert.Equal(500m, Scalar(pos, "SELECT DE_IZNOS FROM TB_PRIPREMA_STAVKE WHERE ID_PRIPREMA = 1 AND CH_NAZIV_ARTIKLA = 'Kamen' AND DE_KOLICINA = 25 AND CH_OPIS_POREZA = 'PDV 25%' AND CH_JMJ = 't'"));
+            Assert.Equal(500m, Scalar(pos, "SELECT DE_IZNOS FROM TB_PRIPREMA_STAVKE WHERE ID_PRIPREMA = 1 AND ID_ARTIKLI = 2 AND CH_NAZIV_ARTIKLA = 'Kamen' AND DE_KOLICINA = 25 AND CH_OPIS_POREZA = 'PDV 25%' AND CH_JMJ = 't'"));
             Assert.Equal("Maloprodaja", Scalar(vaga, "SELECT TipRacuna FROM VAGA_IZLAZ"));
             Assert.Equal(1, Scalar(vaga, "SELECT COUNT(*) FROM VAGA_ARTIKAL"));
             Assert.Equal(0, Scalar(vaga, "SELECT COUNT(*) FROM VAGA_ULAZ"));

@@ -862,6 +862,7 @@ namespace PrinoMex.Moduli.Vaga {
         }
 
         public partial class TB_ARTIKLIDataTable : global::System.Data.TypedTableBase<TB_ARTIKLIRow> {
+            internal global::System.Data.DataColumn column_ID_ARTIKLI;
             internal global::System.Data.DataColumn columnCH_SIFRA_ARTIKLA;
             internal global::System.Data.DataColumn columnCH_NAZIV_ARTIKLA;
             internal global::System.Data.DataColumn columnDE_CIJENA;
@@ -881,6 +882,7 @@ namespace PrinoMex.Moduli.Vaga {
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new TB_ARTIKLIRow(builder); }
             protected override global::System.Type GetRowType() { return typeof(TB_ARTIKLIRow); }
             private void InitClass() {
+                base.Columns.Add(this.column_ID_ARTIKLI = new global::System.Data.DataColumn("_ID_ARTIKLI", typeof(int), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(this.columnCH_SIFRA_ARTIKLA = new global::System.Data.DataColumn("CH_SIFRA_ARTIKLA", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(this.columnCH_NAZIV_ARTIKLA = new global::System.Data.DataColumn("CH_NAZIV_ARTIKLA", typeof(string), null, global::System.Data.MappingType.Element));
                 base.Columns.Add(this.columnDE_CIJENA = new global::System.Data.DataColumn("DE_CIJENA", typeof(decimal), null, global::System.Data.MappingType.Element));
@@ -891,6 +893,7 @@ namespace PrinoMex.Moduli.Vaga {
         public partial class TB_ARTIKLIRow : global::System.Data.DataRow {
             private TB_ARTIKLIDataTable tableTB_ARTIKLI;
             internal TB_ARTIKLIRow(global::System.Data.DataRowBuilder rb) : base(rb) { this.tableTB_ARTIKLI = ((TB_ARTIKLIDataTable)(this.Table)); }
+            public int _ID_ARTIKLI { get { return ((int)(this[this.tableTB_ARTIKLI.column_ID_ARTIKLI])); } set { this[this.tableTB_ARTIKLI.column_ID_ARTIKLI] = value; } }
             public string CH_SIFRA_ARTIKLA { get { return ((string)(this[this.tableTB_ARTIKLI.columnCH_SIFRA_ARTIKLA])); } set { this[this.tableTB_ARTIKLI.columnCH_SIFRA_ARTIKLA] = value; } }
             public string CH_NAZIV_ARTIKLA { get { return ((string)(this[this.tableTB_ARTIKLI.columnCH_NAZIV_ARTIKLA])); } set { this[this.tableTB_ARTIKLI.columnCH_NAZIV_ARTIKLA] = value; } }
             public decimal DE_CIJENA { get { return ((decimal)(this[this.tableTB_ARTIKLI.columnDE_CIJENA])); } set { this[this.tableTB_ARTIKLI.columnDE_CIJENA] = value; } }

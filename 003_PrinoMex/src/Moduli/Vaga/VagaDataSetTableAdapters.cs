@@ -174,7 +174,7 @@ namespace PrinoMex.Moduli.Vaga.VagaDataSetTableAdapters {
 
     // The POS database's tables (the caller sets the connection to VagaStatics.ConnStringPOS).
     public partial class TB_ARTIKLITableAdapter : VagaTableAdapter<VagaDataSet.TB_ARTIKLIDataTable> {
-        protected override string SelectSql { get { return "SELECT CH_SIFRA_ARTIKLA, CH_NAZIV_ARTIKLA, DE_CIJENA, ID_ARTIKLI_POREZI, ID_ARTIKLI_JMJ FROM TB_ARTIKLI"; } }
+        protected override string SelectSql { get { return "SELECT _ID_ARTIKLI, CH_SIFRA_ARTIKLA, CH_NAZIV_ARTIKLA, DE_CIJENA, ID_ARTIKLI_POREZI, ID_ARTIKLI_JMJ FROM TB_ARTIKLI"; } }
 
         public virtual int GetBySifra(VagaDataSet.TB_ARTIKLIDataTable dataTable, string CH_SIFRA_ARTIKLA) {
             return this.FillBy(dataTable, this.SelectSql + " WHERE (CH_SIFRA_ARTIKLA = @CH_SIFRA_ARTIKLA)", CH_SIFRA_ARTIKLA);

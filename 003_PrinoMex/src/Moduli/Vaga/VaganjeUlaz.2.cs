@@ -140,8 +140,7 @@ namespace PrinoMex.Moduli.Vaga
                     {
                         VagaDataSet.TB_PRIPREMA_STAVKERow Vrow = (VagaDataSet.TB_PRIPREMA_STAVKERow)vagaDS.TB_PRIPREMA_STAVKE.NewTB_PRIPREMA_STAVKERow();
 
-                        // Every item gets the fixed preparation ID 1 and article ID 1, whatever
-                        // the article looked up.
+                        // Every item gets the fixed preparation ID 1.
                         Vrow.ID_PRIPREMA = 1;
                      
                         string sifra = artikal.SifraArtikla;
@@ -159,7 +158,7 @@ namespace PrinoMex.Moduli.Vaga
                             ArtiklDataRow = DataTableArtikl[0];
                         }
 
-                        Vrow.ID_ARTIKLI = 1;
+                        Vrow.ID_ARTIKLI = ArtiklDataRow != null ? ArtiklDataRow._ID_ARTIKLI : 1;
                         Vrow.DE_KOLICINA = artikal.Kolicina;
 
                         if(ArtiklDataRow != null)
@@ -271,7 +270,7 @@ namespace PrinoMex.Moduli.Vaga
                             ArtiklDataRow = DataTableArtikl[0];
                         }
 
-                        Vrow.ID_ARTIKLI = 1;
+                        Vrow.ID_ARTIKLI = ArtiklDataRow != null ? ArtiklDataRow._ID_ARTIKLI : 1;
                         Vrow.DE_KOLICINA = artikal.Kolicina;
 
                         if (ArtiklDataRow != null)
