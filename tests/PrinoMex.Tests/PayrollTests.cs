@@ -4,6 +4,7 @@ using PrinoMex.PlaceUFinancijsko;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,7 +53,7 @@ namespace PrinoMex.Tests
 
         private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        private static Control Stage(PlaceFinPrijenos host) => Find<Panel>(host, "pnlStage").Controls[0];
+        private static Control Stage(Control host) => Find<Panel>(host, "pnlStage").Controls[0];
 
         private object Scalar(string sql)
         {
@@ -74,7 +75,7 @@ namespace PrinoMex.Tests
         }
 
         /// <summary>Step 1: the newest payroll (or contract) calculation and the voucher date, then "Dalje".</summary>
-        private static void ChooseCalculation(PlaceFinPrijenos host, bool payroll)
+        private static void ChooseCalculation(Control host, bool payroll)
         {
             var par = Stage(host);
             Find<RadioButton>(par, payroll ? "radPlace" : "rad2Doh").Checked = true;
@@ -191,6 +192,54 @@ namespace PrinoMex.Tests
             });
 
             Assert.Equal("B1", Scalar("SELECT SIFRA_PARTNERA FROM DNEVNIK WHERE KONTO = '2200' AND POTRAZUJE = 2364"));
+        }
+
+        /// <summary>
+        /// Zalnotec variant (chart of accounts, cost centres and voucher types from the Zalnotec database): the base cost
+        /// centre is its active "Osnovno" row 40, not the first row 30; the gross pay of cost centre 02, detailed on both
+        /// sides, is written to the virtual posting file with that base cost centre.
+        /// </summary>
+        [Fact]
+        public void Zalnotec_VirtualnoKnjizenjeNaOsnovnoMjestoTroska()
+        {
+            string zalnotec = TestDb.Create("ZalnotecTest", "zalnotec");
+            TestDb.Execute(zalnotec, @"INSERT INTO NalogVrsta (Sifra, Naziv) VALUES ('PL', 'Plaće');
+                INSERT INTO MjestoTroska (Id, Sifra, Naziv, Osnovno, Aktivan) VALUES (30, '30', 'Uprava', 0, 1), (40, '40', 'Proizvodnja', 1, 1);
+                INSERT INTO KontniPlan (Konto, Naziv) VALUES ('4700', 'Bruto plaće'), ('2300', 'Obveze za neto plaće')");
+            HelpMethods.SetKey("ZalnotecIspisiPOSServer", TestDb.Server, RegistryValueKind.String, "");
+            HelpMethods.SetKey("ZalnotecIspisiPOSBaza", "ZalnotecTest", RegistryValueKind.String, "");
+            string file = Path.Combine(Path.GetTempPath(), "zalnotec_" + Guid.NewGuid().ToString("N") + ".txt");
+            string osnovno = null;
+            UiHelper.RunSta(() =>
+            {
+                var host = new PlaceUZalnotecFinancijsko.PlaceFinPrijenosZalnotec { Dock = DockStyle.Fill };
+                new Form { Width = 1000, Height = 700, Controls = { host } }.Show();
+                osnovno = Find<Label>(Stage(host), "lblOsnovnoMjesto").Text;
+                ChooseCalculation(host, true);
+                var obrada = Stage(host);
+                ApplyToGroup(obrada, 1, "radDuguje", "4700");
+                Find<CheckBox>(obrada, "chkDodatnaRazrada").Checked = true;
+                Find<ComboBox>(obrada, "cboVrsteRada").SelectedValue = "SVI00";
+                Find<ComboBox>(obrada, "cboMjestoTroska").SelectedValue = "02";
+                Find<ComboBox>(obrada, "cboKontaStavke").SelectedValue = "4700";
+                Find<Button>(obrada, "btnPrimijeniNaStavke").PerformClick();
+                UiHelper.OnForm<Form>(dialog =>
+                {
+                    var name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Text.StartsWith("Result_"));
+                    if (name == null)
+                        return false;
+                    name.Text = file;
+                    dialog.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    UiHelper.OnMessageBox(text => { });
+                    return true;
+                });
+                Find<Button>(obrada, "btnKnjiziVirtualno").PerformClick();
+                host.FindForm().Close();
+            });
+
+            Assert.Equal("40 - Proizvodnja", osnovno);
+            // The cost centre at the end of each posting line of account 4700: 01 as on the payroll, 02 detailed to 40.
+            Assert.Equal(new[] { "01", "40", "40" }, File.ReadAllLines(file).Where(l => l.Contains("KONTO: 4700")).Select(l => l.Substring(l.LastIndexOf(' ') + 1)));
         }
 
         /// <summary>

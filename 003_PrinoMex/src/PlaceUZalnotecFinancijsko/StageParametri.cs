@@ -68,9 +68,9 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                 if (OsnovnoMjestoTroska != null)
                 {
                     PlFinStatics.args.OsnovnoMjestoTroskaZalnotec_Id = OsnovnoMjestoTroska.Id;
+                    cboMjestaTroska.SelectedValue = OsnovnoMjestoTroska.Id;
                     lblOsnovnoMjesto.Text = OsnovnoMjestoTroska.NazivExp;
-                    // The code and Id come from the combo's current selection and replace the Id
-                    // set on the line above.
+                    // The combo starts on the Osnovno row, so its code and Id are taken from it.
                     PlFinStatics.args.OsnovnoMjestoTroska = ((cboMjestaTroska.SelectedItem as DataRowView).Row as Zalnotec.MjestoTroskaRow).Sifra;
                     PlFinStatics.args.OsnovnoMjestoTroskaZalnotec_Id = (short)cboMjestaTroska.SelectedValue;
                 }
