@@ -55,6 +55,10 @@ namespace PrinoMex.Tests
             thread.Start();
             if (!thread.Join(TimeSpan.FromSeconds(90)))
                 throw new TimeoutException("UI thread did not finish");
+            // libgdiplus frees a finalized font through fontconfig without a lock; finalizing the test's fonts here,
+            // while no UI thread runs, keeps that away from the next test's drawing (it crashed the test host).
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             if (failure != null)
                 throw new Exception("UI thread failed", failure);
         }
