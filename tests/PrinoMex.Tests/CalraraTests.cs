@@ -127,6 +127,12 @@ namespace PrinoMex.Tests
             return Zapis(0, "ITEMLIST", 8, "I", 9, broj, 18, opis, 43, grupa, 52, "CRVENA", 159, "MAJICA " + broj, 184, "0011", 213, "0001", 269, spol, 287, "ITA", 301, "00000012990");
         }
 
+        /// <summary>A packing-list line of store 0042 (article, quantity, EAN) at 125.00 EUR.</summary>
+        private static string PackingRed(string artikl, string kolicina, string kod)
+        {
+            return Zapis(0, "DT", 2, "0001", 6, "0042", 10, "000000777", 72, artikl, 81, "MAJICA", 242, kolicina, 273, "00012500000", 305, "EUR", 326, kod);
+        }
+
         [Fact]
         public void Dashboard_LoginThenGroupsAndArticles_OnlyArticlesWithExistingGroup()
         {
@@ -209,12 +215,11 @@ namespace PrinoMex.Tests
         {
             string conn = Baza("CalraraPacking", "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK, PIZZT3, PIZTOT, OBRACUNSKI_TECAJX100) " +
                 "VALUES ('1', 'KA', '0042', 'EUR', '001', 'P1', '2026-01-15', 50, 1000, 100)");
-            Func<string, string, string, string> dt = (artikl, kolicina, kod) => Zapis(0, "DT", 2, "0001", 6, "0042", 10, "000000777", 72, artikl, 81, "MAJICA", 242, kolicina, 273, "00012500000", 305, "EUR", 326, kod);
             string datoteka = Datoteka("DDT_0042.txt", Zapis(0, "HD", 2, "0001", 6, "0042"),
-                dt("000000001", "000000004", "3800000000011"),
-                dt("000000001", "000000006", "3800000000028"),
-                dt("000000001", "000000100", "3800000000035").PadRight(352) + "X",
-                dt("000000009", "000000001", "3800000000042"));
+                PackingRed("000000001", "000000004", "3800000000011"),
+                PackingRed("000000001", "000000006", "3800000000028"),
+                PackingRed("000000001", "000000100", "3800000000035").PadRight(352) + "X",
+                PackingRed("000000009", "000000001", "3800000000042"));
 
             NaEkranu(uvoz =>
             {
@@ -250,8 +255,7 @@ namespace PrinoMex.Tests
                 "INSERT INTO AVESTA (PPSSKL, PPSKAT, PIZKOL, PIZNCJ, PIZCJPVP, PIZCJPMP) VALUES ('0042', '000000001', 20, 7.5, 10, 12.5);" +
                 "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK, PIZZT3, PIZTOT, OBRACUNSKI_TECAJX100) VALUES ('1', 'KA', '0042', 'EUR', '001', 'P1', '2026-01-15', 50, 1000, 100);" +
                 "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK) VALUES ('5', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-20'), ('6', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-21')");
-            Func<string, string, string> dt = (kolicina, kod) => Zapis(0, "DT", 2, "0001", 6, "0042", 10, "000000777", 72, "000000001", 81, "MAJICA", 242, kolicina, 273, "00012500000", 305, "EUR", 326, kod);
-            string packing = Datoteka("DDT_0042.txt", Zapis(0, "HD", 2, "0001", 6, "0042"), dt("000000004", "3800000000011"), dt("000000006", "3800000000028"));
+            string packing = Datoteka("DDT_0042.txt", Zapis(0, "HD", 2, "0001", 6, "0042"), PackingRed("000000001", "000000004", "3800000000011"), PackingRed("000000001", "000000006", "3800000000028"));
             Func<string, string, string, string> mer = (kod, kolicina, predznak) => Zapis(0, "MERCTRAN", 8, "0042", 12, "20260120", 20, "0001", 24, kod, 37, kolicina, 44, predznak, 118, "EUR", 121, "000000012500000");
             string prvi = Datoteka("MER_0042.txt", "INIT MER 20260120 0042",
                 mer("3800000000011", "0000005", " "),
