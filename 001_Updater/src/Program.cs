@@ -93,6 +93,7 @@ namespace Updater
             }
             catch (Exception)
             {
+                throw;
                 
                 
             }
