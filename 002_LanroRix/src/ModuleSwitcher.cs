@@ -87,6 +87,7 @@ namespace LanroRix
         public ModuleSwitcher()
         {
             InitializeComponent();
+            ChangeSwitchImage();
         }
 
         private void ModuleSwitcher_Load(object sender, EventArgs e)
