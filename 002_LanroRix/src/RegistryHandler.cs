@@ -85,7 +85,7 @@ namespace LanroRix
                 {
                     if (kind != RegistryValueKind.None && value2 != null)
                     {
-                        SetKey(name, value2, kind);
+                        SetKeyLocalMachine(name, value2, kind);
                         return value2.ToString();
                     }
                     else
