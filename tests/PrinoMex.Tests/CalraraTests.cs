@@ -188,13 +188,16 @@ namespace PrinoMex.Tests
         [Fact]
         public void Ean_NewAddedDuplicateUpdated_UnknownArticleAndFineSkipped()
         {
-            string conn = Baza("CalraraEan", "INSERT INTO ARTIKLI_ATRIB (SIFRA_ARTIKLA, EAN_CODE, ATRIBUT1, ATRIBUT2, ATRIBUT3) VALUES ('000000001', '3800000000011', 'S', 'CRVENA', '001111111')");
+            string conn = Baza("CalraraEan", "INSERT INTO ARTIKLI_ATRIB (SIFRA_ARTIKLA, EAN_CODE, ATRIBUT1, ATRIBUT2, ATRIBUT3) VALUES ('000000001', '3800000000011', 'S', 'CRVENA', '001111111'), ('K7', '3800000000059', 'S', 'PLAVA', '005555555');" +
+                "INSERT INTO AVEKAT (PPKKAT, PSKGRU, POPKAT, PSKJEM, PINNIV, POPKBR, CIJENA, ATRIBUTI) VALUES ('K7', 'O1234 ', 'HLACE', 'kom', 'A', '-', 50, 'PLAVA')");
             Func<string, string, string, string, string> ean = (artikl, velicina, sku, kod) => Zapis(0, "EANLIST ", 8, "I", 9, artikl, 18, "042", 21, velicina, 26, sku, 33, kod);
             string datoteka = Datoteka("ean_1.txt", "INIT EANLIST",
                 ean("000000001", "L", "1111111", "3800000000011"),
                 ean("000000001", "M", "2222222", "3800000000028"),
                 ean("000000009", "M", "3333333", "3800000000035"),
                 ean("000000001", "XL", "4444444", "3800000000042") + " FINE",
+                // a short item number, padded with blanks in the file
+                ean("K7", "M", "5555555", "3800000000059"),
                 "FINE EANLIST");
 
             NaEkranu(uvoz =>
@@ -204,7 +207,7 @@ namespace PrinoMex.Tests
                 Pokreni(uvoz, "bw", w => Call(uvoz, "btnUvozAtributa_Click"));
             });
 
-            Assert.Equal(new[] { "000000001|3800000000011|L|001111111", "000000001|3800000000028|M|002222222" },
+            Assert.Equal(new[] { "000000001|3800000000011|L|001111111", "000000001|3800000000028|M|002222222", "K7|3800000000059|M|005555555" },
                 Upit(conn, "SELECT SIFRA_ARTIKLA, EAN_CODE, ATRIBUT1, ATRIBUT3 FROM ARTIKLI_ATRIB ORDER BY EAN_CODE").Select(r => string.Join("|", r.Select(v => v.ToString().Trim()))));
             Assert.Equal("CRVENA", Upit(conn, "SELECT ATRIBUT2 FROM ARTIKLI_ATRIB WHERE EAN_CODE = '3800000000028'").Single()[0]);
             Assert.Single(Upit(conn, "SELECT ID FROM ARHIVA_DATOTEKA WHERE MODULE_CODE = 'OVS_EAN'"));

@@ -299,7 +299,7 @@ namespace PrinoMex.Moduli.Calrara
                             // A row counts as a duplicate when item, EAN and the 9-digit
                             // zero-padded SKU all match an existing attribute row; the SKU is
                             // compared padded because ATRIBUT3 is stored that way.
-                            var dupli = dataset.ARTIKLI_ATRIB.Where(x => x.EAN_CODE.Trim() == ean_number && x.SIFRA_ARTIKLA.Trim() == item_number && x.ATRIBUT3 == sku_number.PadLeft(9, '0'))
+                            var dupli = dataset.ARTIKLI_ATRIB.Where(x => x.EAN_CODE.Trim() == ean_number.Trim() && x.SIFRA_ARTIKLA.Trim() == item_number.Trim() && x.ATRIBUT3 == sku_number.PadLeft(9, '0'))
                                 .Count();
                             var dodj = dataset.OVS_EAN.NewOVS_EANRow();
                             dodj.ACTION = action;
