@@ -39,6 +39,16 @@ namespace PrinoMex.Moduli.Calrara
         {
             try
             {
+                if (e.Error != null)
+                {
+                    progressBar2.Visible = true;
+                    progressBar.Style = ProgressBarStyle.Blocks;
+                    panelZamracenje.Visible = false;
+                    ResetProgressBarsAndText();
+                    tipUvoza = TipUvoza.None;
+                    MessageBox.Show(e.Error.Message, "Greška!", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 if (tipUvoza == TipUvoza.OVS_Artikli)
                 {
                     dataset.OVS_ARTIKLI.Clear();
@@ -292,6 +302,7 @@ namespace PrinoMex.Moduli.Calrara
 
                     // Clearing before starting the worker ensures the grid and count show only
                     // rows from the newly chosen file.
+                    dgvMER.DataSource = null;
                     dataset.OVS_MER.Clear();
                     bwUvozMERDat.RunWorkerAsync(opf.FileName);
 
