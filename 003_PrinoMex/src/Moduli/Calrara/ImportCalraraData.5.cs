@@ -178,7 +178,8 @@ namespace PrinoMex.Moduli.Calrara
                         // Stock is read for the document's warehouse and this article. Only the
                         // first row is used. With no stock row, every stock-based value below is
                         // 0.
-                        using (SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("", new SqlConnection(connectionStr)))
+                        using (SqlConnection sqlConnectionAVESTA = new SqlConnection(connectionStr))
+                        using (SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("", sqlConnectionAVESTA))
                         {
                             sqlDataAdapter.SelectCommand.CommandText = "SELECT  * FROM AVESTA where PPSSKL = @PPSSKL AND PPSKAT = @PPSKAT";
                             sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@PPSSKL", odabraniDokument.PPSSKL);
@@ -276,9 +277,9 @@ namespace PrinoMex.Moduli.Calrara
                         avePRORow.TROSAK_DOBAVLJACA = 0;
                         // From here the final prices come from the stock row and replace the
                         // values assigned above.
-                        avePRORow.PIZCJN = dtRowAVESTA == null ? 0 : dtRowAVESTA.PIZNCJ;
-                        avePRORow.PIZCJPV = dtRowAVESTA == null ? 0 : dtRowAVESTA.PIZCJPVP;
-                        avePRORow.PIZCJPM = dtRowAVESTA == null ? 0 : dtRowAVESTA.PIZCJPMP;
+                        avePRORow.PIZCJN = dtRowAVESTA == null ? 0 : (dtRowAVESTA.IsPIZNCJNull() ? 0 : dtRowAVESTA.PIZNCJ);
+                        avePRORow.PIZCJPV = dtRowAVESTA == null ? 0 : (dtRowAVESTA.IsNull("PIZCJPVP") ? 0 : dtRowAVESTA.PIZCJPVP);
+                        avePRORow.PIZCJPM = dtRowAVESTA == null ? 0 : (dtRowAVESTA.IsPIZCJPMPNull() ? 0 : dtRowAVESTA.PIZCJPMP);
                         // Invoice value = stock purchase price × quantity. Example: 7.50 × 4 =
                         // 30.00.
                         avePRORow.FAKTURNA_CIJENA = avePRORow.PIZCJN;
