@@ -68,8 +68,8 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 {
                     streamWriter.Write(js);
                 }
-                // The response is never disposed here, so its connection stays held until it is
-                // finalized.
+                // The response is closed once its status and headers are read, which frees its
+                // connection.
                 HttpWebResponse httpResponse = (HttpWebResponse)request.GetResponse();
 
                 var sb = new StringBuilder();
@@ -78,6 +78,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 sb.AppendLine("HEADER: " + httpResponse.Headers.ToString());
 
                 responseStr = sb.ToString();
+                httpResponse.Close();
 
                 return true;
             }
@@ -205,6 +206,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 sb.AppendLine("HEADER: " + httpResponse.Headers.ToString());
 
                 responseStr = sb.ToString();
+                httpResponse.Close();
 
                 return true;
             }
@@ -315,6 +317,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 sb.AppendLine("HEADER: " + httpResponse.Headers.ToString());
 
                 responseStr = sb.ToString();
+                httpResponse.Close();
 
                 return true;
             }
@@ -422,6 +425,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 sb.AppendLine("HEADER: " + httpResponse.Headers.ToString());
 
                 responseStr = sb.ToString();
+                httpResponse.Close();
 
                 return true;
             }
@@ -607,6 +611,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal.REST
                 sb.AppendLine("HEADER: " + httpResponse.Headers.ToString());
 
                 responseStr = sb.ToString();
+                httpResponse.Close();
                 return true;
             }
             catch (Exception ex)
