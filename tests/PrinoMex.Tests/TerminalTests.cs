@@ -65,11 +65,15 @@ namespace PrinoMex.Tests
                     ('{k}3', 'KRIVI EAN', '3850000000010', 'KOM', '0', '0');
                 INSERT INTO AVEPAR (PPKPAR, POPPAR) VALUES ('{k}1', 'PARTNER 1'), ('{k}2', 'PARTNER 2');
                 INSERT INTO AVERAD (PPKRAD, POPRAD, POPLOZ, USERNAME) VALUES ('{k}1', 'OPERATER 1', 'l1', 'op1'), ('{k}2', 'OPERATER 2', 'l2', 'op2');
-                INSERT INTO RO_MJESTO_OTPREME (Sifra, Naziv, Partner) VALUES ('{k}1', 'OTPREMA 1', '{k}1'), ('{k}2', 'OTPREMA 2', '{k}2')");
+                INSERT INTO RO_MJESTO_OTPREME (Sifra, Naziv, Partner) VALUES ('{k}1', 'OTPREMA 1', '{k}1'), ('{k}2', 'OTPREMA 2', '{k}2');
+                INSERT INTO AVEKAT (PPKKAT, POPKAT, POPEAN, PSKJEM, PINNIV, POPKBR) VALUES ('P{k}', 'KUTIJA', '', 'KOM', '0', '0');
+                INSERT INTO ARTIKLI_PAKIRANJA (ARTIKAL_SIFRA, PAKIRANJE_EANCODE, KOLICINA_ARTIKLA) VALUES ('P{k}', '3850000000039 ', 6)");
             string msg = "";
             Assert.True(TerminalComunicatorAPI.AddNewArtikal(new Artikal { Sifra = k + "2", Naziv = "STARI NAZIV", EAN = "3850000000022", Kolicina = 1, Aktivan = 1 }, ref msg));
             Assert.True(TerminalComunicatorAPI.AddNewArtikal(new Artikal { Sifra = k + "9", Naziv = "OBRISAN LOKALNO", EAN = "", Kolicina = 1, Aktivan = 1 }, ref msg));
+            Assert.True(TerminalComunicatorAPI.AddNewArtikal(new Artikal { Sifra = "P" + k, Naziv = "KUTIJA", EAN = "3850000000039", Kolicina = 6, Aktivan = 1, Pakiranje = 1 }, ref msg));
             int id2 = TerminalComunicatorAPI.GetAllArtikli().Single(a => a.Sifra == k + "2").Id;
+            int idKutije = TerminalComunicatorAPI.GetAllArtikli().Single(a => a.Sifra == "P" + k).Id;
 
             DateTime started = DateTime.Now.AddSeconds(-1);
             string greske = null, pitanje = null;
@@ -104,6 +108,8 @@ namespace PrinoMex.Tests
             Assert.Equal(new[] { k + "1", k + "2" }, artikli.Select(a => a.Sifra).OrderBy(s => s));
             Assert.Equal("NOVI", artikli.Single(a => a.Sifra == k + "1").Naziv);
             Assert.Equal("NOVI NAZIV", artikli.Single(a => a.Id == id2).Naziv);
+            // the package whose EAN the database holds padded stays in the cloud as it was
+            Assert.Equal("3850000000039", TerminalComunicatorAPI.GetAllArtikli().Single(a => a.Id == idKutije).EAN);
             Assert.Equal(2, TerminalComunicatorAPI.GetAllPartneri().Count(p => p.Sifra.StartsWith(k)));
             Assert.Equal(2, TerminalComunicatorAPI.GetAllOperateri().Count(o => o.Sifra.StartsWith(k) && o.Username.StartsWith("op")));
             Assert.Equal(2, TerminalComunicatorAPI.GetAllMjestaOtpreme().Count(m => m.Sifra.StartsWith(k) && m.Partner.StartsWith(k)));

@@ -195,7 +195,7 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal
 
                 foreach (var artikal in cloudArtikli.Where(x => x.Pakiranje == 1).ToList())
                 {
-                    var pakiranjeRow = pakiranja.Where(x => x.ARTIKAL_SIFRA.Trim() == artikal.Sifra.Trim() && x.PAKIRANJE_EANCODE == artikal.EAN).FirstOrDefault();
+                    var pakiranjeRow = pakiranja.Where(x => x.ARTIKAL_SIFRA.Trim() == artikal.Sifra.Trim() && x.PAKIRANJE_EANCODE.Trim() == (artikal.EAN ?? "").Trim()).FirstOrDefault();
                     if (avekatRows.Where(x => x.PPKKAT.Trim() == artikal.Sifra.Trim()).FirstOrDefault() == null)
                     {
                         deleteArtikli.Add(artikal);
@@ -364,8 +364,10 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal
                 
                 return true;
             }
-            catch
+            catch (Exception x)
             {
+                Console.WriteLine(x.Message);
+                sbNevaljali.AppendLine("ARTIKLI: sinkronizacija nije dovršena! " + x.Message);
                 return false;
             }
         }
@@ -568,12 +570,13 @@ namespace PrinoMex.Moduli.EvvarenRobnoTerminal
                     var cloudMojOtp = cloudMjestaOtpreme.Where(x => x.Sifra.Trim() == avemojRow.Sifra.Trim()).FirstOrDefault();
                     if (cloudMojOtp != null)
                     {
-                        var naziv = avemojRow.Naziv.Trim();
-                        if (cloudMojOtp.Naziv != naziv || cloudMojOtp.Partner.Trim() != avemojRow.Partner.Trim())
+                        var naziv = avemojRow.IsNazivNull() ? "" : avemojRow.Naziv.Trim();
+                        var partner = avemojRow.IsPartnerNull() ? "" : avemojRow.Partner;
+                        if (cloudMojOtp.Naziv != naziv || (cloudMojOtp.Partner ?? "").Trim() != partner.Trim())
                         { 
-                            cloudMojOtp.Naziv = avemojRow.Naziv;
+                            cloudMojOtp.Naziv = avemojRow.IsNazivNull() ? "" : avemojRow.Naziv;
                             cloudMojOtp.Sifra = avemojRow.Sifra;
-                            cloudMojOtp.Partner = avemojRow.Partner;
+                            cloudMojOtp.Partner = partner;
                             cloudMojOtp.Azuriraj = true;
                             cloudMojOtp.Aktivan = 1; // uvijek kada se azurira mora biti aktivan;
                             updateMjestaOtpreme.Add(cloudMojOtp);
