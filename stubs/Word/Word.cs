@@ -31,6 +31,11 @@ namespace Microsoft.Office.Interop.Word
     {
     }
 
+    public enum WdSaveOptions
+    {
+        wdDoNotSaveChanges = 0
+    }
+
     public interface _Document
     {
         void SaveAs(ref object FileName, ref object FileFormat, ref object LockComments, ref object Password,

@@ -498,7 +498,9 @@ namespace PrinoMex.Moduli
                     // A separate Word instance is started for each record and quit at the end of
                     // that iteration.
                     oWord = new Microsoft.Office.Interop.Word.Application();
-                    oDoc = new Microsoft.Office.Interop.Word.Document();
+                    oDoc = null;
+                    try
+                    {
 
 
                     var documents = oWord.Documents;
@@ -674,13 +676,18 @@ namespace PrinoMex.Moduli
 
 
 
-                    object saveChanges = Type.Missing;
+                    }
+                    finally
+                    {
+                    object saveChanges = Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges;
                     object originalFormat = Type.Missing;
                     object routeDocument = Type.Missing;
 
-                    ((Microsoft.Office.Interop.Word._Document)oDoc).Close(ref saveChanges, ref originalFormat, ref routeDocument);
+                    if (oDoc != null)
+                        ((Microsoft.Office.Interop.Word._Document)oDoc).Close(ref saveChanges, ref originalFormat, ref routeDocument);
 
                     ((Microsoft.Office.Interop.Word._Application)oWord).Quit(ref saveChanges, ref originalFormat, ref routeDocument);
+                    }
 
 
                 }
@@ -690,6 +697,7 @@ namespace PrinoMex.Moduli
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                throw;
             }
         }
 
@@ -706,7 +714,14 @@ namespace PrinoMex.Moduli
                 lblOdabraniPredlozak.Text = "-";
 
 
-                // This opens the save folder through the shell, even when the worker ended early.
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.Message);
+                    return;
+                }
+
+                // This opens the save folder through the shell, even when the worker returned
+                // early, but not when it ended with an error.
                 System.Diagnostics.Process.Start(this.saveFolderPath);
             }
             catch (Exception ex)
