@@ -391,6 +391,7 @@ namespace PrinoMex.Moduli.Obvovio
             }
             catch
             {
+                sqlConn.Close();
                 return "";
             }
         }
@@ -888,6 +889,7 @@ namespace PrinoMex.Moduli.Obvovio
                 AppendStatusText("Došlo je do pogreške, uvoz nije moguće nastaviti...");
                 AppendStatusText(ex.Message);
                 error = ex.Message;
+                dataSet.DNEVNIK.RejectChanges();
 
                 // The pause keeps the error text visible on the overlay before the completion
                 // handler hides it.
@@ -1078,6 +1080,7 @@ namespace PrinoMex.Moduli.Obvovio
                 oibs = new List<string>();
 
 
+                konto = "";
                 if (pesk.IzlazniRacuni.Count > 0)
                 {
                     konto = pesk.IzlazniRacuni[0].IsKontoNull() ? "" : pesk.IzlazniRacuni[0].Konto;
@@ -1115,7 +1118,7 @@ namespace PrinoMex.Moduli.Obvovio
                 foreach (PostavkeObvovioEvvaren.NepozeljniOIBIzlazniRow nepozeljnirow in pesk.NepozeljniOIBIzlazni)
                 {
                     // Special accounts are set whether or not the row is selected.
-                    if (!nepozeljnirow.PreskociPartnera)
+                    if (!nepozeljnirow.IsOibNull() && !nepozeljnirow.PreskociPartnera)
                     {
                         foreach (ObvovioIRA ira in IzlazniRacuni)
                         {
@@ -1129,7 +1132,7 @@ namespace PrinoMex.Moduli.Obvovio
 
                 foreach (PostavkeObvovioEvvaren.NepozeljniOIBUlazniRow nepozeljnirow in pesk.NepozeljniOIBUlazni)
                 {
-                    if (!nepozeljnirow.PreskociPartnera)
+                    if (!nepozeljnirow.IsOibNull() && !nepozeljnirow.PreskociPartnera)
                     {
                         foreach (ObvovioURA ura in UlazniRacuni)
                         {
