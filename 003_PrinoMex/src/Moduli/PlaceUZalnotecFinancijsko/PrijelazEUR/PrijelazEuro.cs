@@ -20,10 +20,8 @@ namespace PrinoMex.Moduli.PlaceUZalnotecFinancijsko.PrijelazEUR
         {
             try
             {
-                // Math.Round without a digit count rounds to a whole number, with midpoint values
-                // going to the even neighbour. So 100 kn gives 13 (100 / 7.5345 ≈ 13.27), not
-                // 13.27.
-                return Math.Round(iznos / TecajPrijelaza);
+                // Rounds to cents, a half cent up. So 100 kn gives 13.27 (100 / 7.5345 ≈ 13.2723).
+                return Math.Round(iznos / TecajPrijelaza, 2, MidpointRounding.AwayFromZero);
             }
             catch (Exception)
             {
@@ -38,8 +36,8 @@ namespace PrinoMex.Moduli.PlaceUZalnotecFinancijsko.PrijelazEUR
         {
             try
             {
-                // This also rounds to a whole number, so 10 EUR gives 75 (10 × 7.5345 = 75.345).
-                return Math.Round(iznos * TecajPrijelaza);
+                // This also rounds to cents, so 10 EUR gives 75.35 (10 × 7.5345 = 75.345).
+                return Math.Round(iznos * TecajPrijelaza, 2, MidpointRounding.AwayFromZero);
             }
             catch (Exception)
             {
