@@ -249,7 +249,8 @@ namespace PrinoMex.Moduli.Transferi
                 int idZadnjeGodine = brojZadnjeGodine != null ? (int)brojZadnjeGodine : DateTime.Today.Year;
                 DateTime zadnjiDatum = datumZadnjegTransfera != null ? (DateTime)datumZadnjegTransfera : new DateTime(idZadnjeGodine, 1, 1);
 
-                using (SqlCommand sqlc = new SqlCommand("", new SqlConnection()))
+                using (SqlConnection sqlConn = new SqlConnection())
+                using (SqlCommand sqlc = new SqlCommand("", sqlConn))
                 {
                     sqlc.Connection.ConnectionString = connString;
                     sqlc.CommandText = "select COALESCE(SUM(DE_KOLICINA),0) as MedjuKolicina from tb_racuni_stavke " +
@@ -310,6 +311,8 @@ namespace PrinoMex.Moduli.Transferi
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                HideSplash();
+                MessageBox.Show(ex.Message, "Greška!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -569,10 +572,10 @@ namespace PrinoMex.Moduli.Transferi
                 //SLANJE .OK
                 brojac = 0;
                 izvezeno = false;
-                while (!izvezeno)
+                while (!izvezeno && !prisilniPrekid)
                 {
-                    // The .ok marker is still sent after the zip upload gave up, since
-                    // prisilniPrekid only affects the final result and does not skip this step.
+                    // The .ok marker is skipped when the zip upload gave up, since
+                    // prisilniPrekid is already set by then.
                     izvezeno = FileUploadSFTP(xmlCompletePathBlank);
 
                     if (!izvezeno)
@@ -614,10 +617,11 @@ namespace PrinoMex.Moduli.Transferi
 
                 //SLANJE .OK
                 brojac = 0;
+                bool zipPoslan = izvezeno;
                 izvezeno = false;
-                while (!izvezeno)
+                while (!izvezeno && zipPoslan)
                 {
-                    // This is the marker for the reporting-service copy. It is sent even when the
+                    // This is the marker for the reporting-service copy. It is skipped when the
                     // zip before it failed, and it follows the same three-try limit without
                     // affecting the result.
                     izvezeno = FileUploadSFTP(xmlCompletePathBlank,false);
