@@ -17,6 +17,8 @@ namespace PrinoMex.Moduli.Transferi
         /// </summary>
         private void ru()
         {
+            bool xmlPoslan = false;
+
             // fajl XML upload
 
             // izvoz HOUSTON   
@@ -32,6 +34,7 @@ namespace PrinoMex.Moduli.Transferi
                     client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePath), "STOR",
                                          xmlCompletePath);
                 }
+                xmlPoslan = true;
             }
             catch (Exception ex)
             {
@@ -60,6 +63,7 @@ namespace PrinoMex.Moduli.Transferi
                         client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePath), "STOR",
                                              xmlCompletePath);
                     }
+                    xmlPoslan = true;
                 }
                 catch (Exception ex2)
                 {
@@ -83,6 +87,7 @@ namespace PrinoMex.Moduli.Transferi
                             client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePath), "STOR",
                                                  xmlCompletePath);
                         }
+                        xmlPoslan = true;
                     }
                     catch (Exception ex3)
                     {
@@ -119,9 +124,9 @@ namespace PrinoMex.Moduli.Transferi
                     client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePathBlank), "STOR",
                                          xmlCompletePathBlank);
                 }
-                // This flag is set only when the blank file succeeds on its first attempt. Retry
-                // successes and the outcome of the full file leave it unchanged.
-                uspjeh = true;
+                // This flag is set whenever the blank file succeeds on any attempt, and is true
+                // only if the full file was also delivered.
+                uspjeh = xmlPoslan;
             }
             catch (Exception)
             {
@@ -137,6 +142,7 @@ namespace PrinoMex.Moduli.Transferi
                         client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePathBlank), "STOR",
                                              xmlCompletePathBlank);
                     }
+                    uspjeh = xmlPoslan;
 
                 }
                 catch (Exception)
@@ -150,6 +156,7 @@ namespace PrinoMex.Moduli.Transferi
                             client.UploadFile(PrinoMexStatic.ElverixNazivFTPServera + Path.GetFileName(xmlCompletePathBlank), "STOR",
                                                  xmlCompletePathBlank);
                         }
+                        uspjeh = xmlPoslan;
 
                     }
                     catch (Exception ex)
