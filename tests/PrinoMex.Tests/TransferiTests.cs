@@ -98,6 +98,7 @@ namespace PrinoMex.Tests
         [Fact]
         public void Export_FutureDate_IsRefused()
         {
+            PosDatabase();
             string message = null;
             bool enabled = false;
             UiHelper.RunSta(() =>

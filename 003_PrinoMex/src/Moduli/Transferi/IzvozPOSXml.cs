@@ -97,7 +97,7 @@ namespace PrinoMex.Moduli.Transferi
             }
         }
         /// <summary>
-        /// Every load failure is swallowed, so a missing table only shows up later as empty data.
+        /// A load failure is reported to the user, since a missing table would otherwise only show up later as empty data.
         /// </summary>
         private void LoadPodatke()
         {
@@ -115,8 +115,9 @@ namespace PrinoMex.Moduli.Transferi
                 movMasterTA.Fill(dsTransfer.MovementMaster);
                 movSlaveTA.Fill(dsTransfer.MovementSlave);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("Greška kod učitavanja podataka: " + ex.Message, "Greška!", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void LoadTeme()
@@ -243,8 +244,8 @@ namespace PrinoMex.Moduli.Transferi
                 }
                 dsTransfer.TB_PARAMETRI.Clear();
                 parametriTA.Fill(dsTransfer.TB_PARAMETRI, _ID_FIRME_OBJEKTI);
-                // When the table is empty the five fields keep whatever the previous call set;
-                // they are only overwritten when at least one row comes back.
+                // When the table is empty the five fields are cleared, so values of the previous
+                // company do not carry over.
                 if (dsTransfer.TB_PARAMETRI.Count > 0)
                 {
                     // Names are compared after lower-casing both sides, so "storeid" and "StoreID"
@@ -254,6 +255,14 @@ namespace PrinoMex.Moduli.Transferi
                     storeId = dsTransfer.TB_PARAMETRI.Where(x => x.CH_NAZIV.ToLower() == parametarGlavnaStoreID.ToLower()).FirstOrDefault();
                     elverixID = dsTransfer.TB_PARAMETRI.Where(x => x.CH_NAZIV.ToLower() == parametarGlavnaElverixId.ToLower()).FirstOrDefault();
                     currency = dsTransfer.TB_PARAMETRI.Where(x => x.CH_NAZIV.ToLower() == parametarGlavnaCurrency.ToLower()).FirstOrDefault();
+                }
+                else
+                {
+                    glavnaSifra = null;
+                    artikalAtribut = null;
+                    storeId = null;
+                    elverixID = null;
+                    currency = null;
                 }
             }
             catch
