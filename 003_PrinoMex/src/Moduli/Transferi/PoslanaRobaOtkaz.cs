@@ -64,7 +64,7 @@ namespace PrinoMex.Moduli.Transferi
         {
             try
             {
-                // With no selected row this throws, the catch below only logs it, and nothing is
+                // With no selected row this throws, the catch below reports it, and nothing is
                 // cancelled.
                 Transfer t = dgvDostupniTransferi.SelectedRows[0].DataBoundItem as Transfer;
                 if (t != null)
@@ -102,6 +102,7 @@ namespace PrinoMex.Moduli.Transferi
             catch (Exception ex)
             {
                 Console.WriteLine("Greška:" + ex.Message);
+                MessageBox.Show("Greška: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
