@@ -178,6 +178,7 @@ namespace PrinoMex.Moduli.Transferi.REST
                 responseStr = respStr.ToString();
                
 
+                httpResponse.Close();
                 return true;
             }
             catch (Exception ex)
@@ -224,6 +225,7 @@ namespace PrinoMex.Moduli.Transferi.REST
                 responseStr = respStr.ToString();
 
 
+                httpResponse.Close();
                 return true;
             }
             catch (Exception ex)
