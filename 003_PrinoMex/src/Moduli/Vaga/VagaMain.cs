@@ -78,9 +78,9 @@ namespace PrinoMex.Moduli.Vaga
 
                     // Fill opens and closes the connection itself, so no explicit Open is needed.
                     da.Fill(skladiste);
-                    cboSkladiste.DataSource = skladiste;
                     cboSkladiste.DisplayMember = "POPSKL";
                     cboSkladiste.ValueMember = "PPKSKL";
+                    cboSkladiste.DataSource = skladiste;
                     // Clears the row that binding selects automatically, so no warehouse starts
                     // out selected.
                     cboSkladiste.SelectedIndex = -1;
@@ -97,6 +97,11 @@ namespace PrinoMex.Moduli.Vaga
         /// </summary>
         public void AddControlsToMainPanel(UserControl uc)
         {
+            for (int i = pnlMain.Controls.Count - 1; i >= 0; i--)
+            {
+                if (pnlMain.Controls[i] != uc)
+                    pnlMain.Controls[i].Dispose();
+            }
             pnlMain.Controls.Clear();
             pnlMain.Controls.Add(uc);
             // Fill docking takes effect inside pnlMain, so it is set after the screen is added.
