@@ -30,8 +30,8 @@ namespace PrinoMex.Moduli.Vaga
 
         #region Public Methods
         /// <summary>
-        /// Keeps only letters and digits and turns each run of whitespace into one ';'. Example:
-        /// "ST 12.50 kg" gives "ST;1250;kg", so the decimal point is dropped.
+        /// Keeps only letters, digits and decimal separators and turns each run of whitespace into one ';'. Example:
+        /// "ST 12.50 kg" gives "ST;12.50;kg", so the decimal point is kept.
         /// </summary>
         public string[] DeserializeSerialPortData()
         {
@@ -44,7 +44,7 @@ namespace PrinoMex.Moduli.Vaga
 
                 foreach (char c in s)
                 {
-                    if (char.IsLetterOrDigit(c))
+                    if (char.IsLetterOrDigit(c) || c == '.' || c == ',')
                     {
                         output += c;
                         space = false;
