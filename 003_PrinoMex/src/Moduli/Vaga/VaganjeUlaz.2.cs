@@ -78,9 +78,9 @@ namespace PrinoMex.Moduli.Vaga
                 {
                     // The next number is the year's highest plus one; if the highest for the year
                     // is 41, this row gets 42.
-                    using (SqlCommand cmd = new SqlCommand("SELECT MAX(BrojOtpremnice) FROM VAGA_IZLAZ where Godina = @godina"))
+                    using (SqlConnection conn = new System.Data.SqlClient.SqlConnection(VagaStatics.ConnString))
+                    using (SqlCommand cmd = new SqlCommand("SELECT MAX(BrojOtpremnice) FROM VAGA_IZLAZ where Godina = @godina", conn))
                     {
-                        cmd.Connection = new System.Data.SqlClient.SqlConnection(VagaStatics.ConnString);
                         cmd.Connection.Open();
                         cmd.Parameters.Add("@godina", SqlDbType.VarChar);
                         cmd.Parameters[0].Value = IzlazROW.Godina;
