@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using PrinoMex.HelpClasses;
 using PrinoMex.Moduli.Vaga;
@@ -90,6 +91,11 @@ namespace PrinoMex.Tests
                 using (var form = new Form())
                 {
                     VaganjeUlaz screen = WeighInAndOut(form);
+                    // items put on a retail receipt first are dropped, with their weight, when the weigher switches to wholesale
+                    Find<RadioButton>(screen, "radMaloprodaja").Checked = true;
+                    AddItem(screen);
+                    Find<RadioButton>(screen, "radVeleprodaja").Checked = true;
+                    Assert.Empty(Find<DataGridView>(screen, "dgvUsluge").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
                     Find<ComboBox>(screen, "txtSkladiste").SelectedIndex = 0;
                     Find<ComboBox>(screen, "txtVrstaDokumenta").SelectedIndex = 0;
                     Find<ComboBox>(screen, "txtIzlazPrimatelj").SelectedIndex = 0;

@@ -101,7 +101,14 @@ namespace PrinoMex.Moduli.Vaga
                     vrstaDokumentaDA.SelectCommand.Parameters.AddWithValue("@PPSSKL", PPSSKL);
                     vrstaDokumentaDA.SelectCommand.Parameters.AddWithValue("@PPKVRK", PPKVRK);
                     vrstaDokumentaDA.SelectCommand.Connection.Open();
-                    vrstaDokumentaDA.Fill(vrstaDokumentaDT);
+                    try
+                    {
+                        vrstaDokumentaDA.Fill(vrstaDokumentaDT);
+                    }
+                    finally
+                    {
+                        vrstaDokumentaDA.SelectCommand.Connection.Close();
+                    }
 
                     try
                     {
@@ -120,9 +127,10 @@ namespace PrinoMex.Moduli.Vaga
                     }
                     catch (Exception e)
                     {
-                        // A bad ZADNJI_BROJ value is only reported here; ZADNJI_BROJ and
-                        // BrojDokumenta keep what they held at that point and saving continues.
+                        // A bad ZADNJI_BROJ value is reported here and the save stops before
+                        // anything is written.
                         MessageBox.Show(e.Message);
+                        return false;
                     }
                 }
 
@@ -143,7 +151,14 @@ namespace PrinoMex.Moduli.Vaga
                     updateAVEVRK.Parameters.AddWithValue("@PPKVRK", PPKVRK);
 
                     updateAVEVRK.Connection.Open();
-                    updateAVEVRK.ExecuteNonQuery();
+                    try
+                    {
+                        updateAVEVRK.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        updateAVEVRK.Connection.Dispose();
+                    }
                     Console.WriteLine("Zadnji broj :" + ZADNJI_BROJ.ToString());
                 }
 
@@ -220,7 +235,7 @@ namespace PrinoMex.Moduli.Vaga
                     {
                         // A failed or empty AVESTA lookup leaves row null, which zeroes the four
                         // stock prices below instead of aborting the save.
-                        SqlConnection conn = new SqlConnection(VagaStatics.ConnString);
+                        using (SqlConnection conn = new SqlConnection(VagaStatics.ConnString))
                         using (SqlDataAdapter daAVESTA = new SqlDataAdapter("", conn))
                         {
                             daAVESTA.SelectCommand.CommandText = "SELECT  * FROM AVESTA where PPSSKL = @PPSSKL AND PPSKAT = @PPSKAT";
@@ -375,12 +390,19 @@ namespace PrinoMex.Moduli.Vaga
                     {
                         cmd.Connection = new SqlConnection(VagaStatics.ConnString);
                         cmd.Connection.Open();
-                        cmd.Parameters.Add("@godina", SqlDbType.VarChar);
-                        cmd.Parameters[0].Value = izlazRow.Godina; 
-                        object result = cmd.ExecuteScalar();
-                        if (result != null)
+                        try
                         {
-                            int.TryParse(result.ToString(), out brojOtpremnice);
+                            cmd.Parameters.Add("@godina", SqlDbType.VarChar);
+                            cmd.Parameters[0].Value = izlazRow.Godina; 
+                            object result = cmd.ExecuteScalar();
+                            if (result != null)
+                            {
+                                int.TryParse(result.ToString(), out brojOtpremnice);
+                            }
+                        }
+                        finally
+                        {
+                            cmd.Connection.Dispose();
                         }
                     }
                     brojOtpremnice++; // i zbroji za 1
@@ -689,6 +711,12 @@ namespace PrinoMex.Moduli.Vaga
                     txtVrstaDokumenta.SelectedIndex = -1;
                     txtArtikli.DataSource = null;
                     listaArtikalaVage = new List<ArtikliVage>();
+                    artikliVageBS.DataSource = null;
+                    artikliVageBS.DataSource = listaArtikalaVage;
+                    dgvUsluge.DataSource = null;
+                    dgvUsluge.DataSource = artikliVageBS;
+                    netoTezinaRaspoloziva = netoTezina;
+                    RefreshNetoIznos();
                     cboJMJVelOtpremnice.Visible = true;
                     lblJmjVelOtpremnice.Visible = true;
                     return;
