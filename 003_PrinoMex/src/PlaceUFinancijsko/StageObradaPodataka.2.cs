@@ -111,8 +111,7 @@ namespace PrinoMex.PlaceUFinancijsko
                 using (var myAdapter = new SqlDataAdapter("", args.SQLConnection))
                 {
                     // The connection is opened explicitly, so Fill leaves it open and the explicit
-                    // Close below is what releases it. An exception thrown in between skips that
-                    // Close.
+                    // Close below is what releases it. A failing Fill still reaches that Close.
                     myAdapter.SelectCommand.Connection.Open();
                     // The ID is sent as VarChar whatever the column type is, so the server does
                     // the conversion in the comparison Z.ID=@ID.
@@ -127,9 +126,15 @@ namespace PrinoMex.PlaceUFinancijsko
                     // Fill appends to PlaceFinancijsko without clearing it, so the table also
                     // holds rows from earlier groups. The return value counts only the rows this
                     // query added.
-                    int count = myAdapter.Fill(dataSet.PlaceFinancijsko);
-
-                    myAdapter.SelectCommand.Connection.Close();
+                    int count;
+                    try
+                    {
+                        count = myAdapter.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        myAdapter.SelectCommand.Connection.Close();
+                    }
 
                     // HAVING drops every group whose sum is zero, so a run whose amounts all
                     // cancel out also gives zero rows. In that case the group header is removed.
@@ -306,9 +311,15 @@ namespace PrinoMex.PlaceUFinancijsko
 
                     myAdapter.SelectCommand.CommandText = SqlGetPorez;
 
-                    int count = myAdapter.Fill(dataSet.PlaceFinancijsko);
-
-                    myAdapter.SelectCommand.Connection.Close();
+                    int count;
+                    try
+                    {
+                        count = myAdapter.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        myAdapter.SelectCommand.Connection.Close();
+                    }
 
                     if (count <= 0)
                     {
@@ -542,7 +553,8 @@ namespace PrinoMex.PlaceUFinancijsko
                     // tax and surtax. For example, 1000 - 200 - 80 - 12 gives 708. Cards with
                     // RADNO_MJESTO 3 are left out by the join condition.
                     SqlGetNetoPlaca = @"
-                 SELECT     Z.MJESEC as mjesec_obracuna,
+                 SELECT     Z.GODINA AS godina_obracuna,
+                           Z.MJESEC as mjesec_obracuna,
                            Z.DATUM_ISPLATE as datum_isplate,
                            M.SIFRA_MJESTA_TROSKA,
                            M.NAZIV_MJESTA_TROSKA,
