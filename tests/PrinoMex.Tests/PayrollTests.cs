@@ -169,6 +169,35 @@ namespace PrinoMex.Tests
             Assert.Equal("00042", Scalar("SELECT ZADNJI_BROJ FROM AVEVFK WHERE PPKVRK = 'PL'"));
         }
 
+        /// <summary>A debit account for the lines of one cost centre goes to its marked lines only: the overtime line the user unticked keeps 4700.</summary>
+        [Fact]
+        public void RazradaPoMjestuTroska_NeOznaceneStavkeOstaju()
+        {
+            string konto = null;
+            UiHelper.RunSta(() =>
+            {
+                var host = OpenWizard();
+                ChooseCalculation(host, true);
+                var obrada = Stage(host);
+                ApplyPayrollAccounts(obrada, "2300");
+                SelectGroup(obrada, 1);
+                DataGridViewRow prekovremeni = Find<DataGridView>(obrada, "dgvPodaci").Rows.Cast<DataGridViewRow>()
+                    .Single(r => (string)((DataRowView)r.DataBoundItem)["Sifra"] == "02");
+                prekovremeni.Cells["Ozn"].Value = false;
+                DataRow red = ((DataRowView)prekovremeni.DataBoundItem).Row;
+                Find<CheckBox>(obrada, "chkDodatnaRazrada").Checked = true;
+                Find<ComboBox>(obrada, "cboVrsteRada").SelectedValue = "SVI00";
+                Find<ComboBox>(obrada, "cboMjestoTroska").SelectedValue = "02";
+                Find<RadioButton>(obrada, "radDugujeSt").Checked = true;
+                Find<ComboBox>(obrada, "cboKontaStavke").SelectedValue = "4710";
+                Find<Button>(obrada, "btnPrimijeniNaStavke").PerformClick();
+                konto = (string)red["KontoDugovna"];
+                host.FindForm().Close();
+            });
+
+            Assert.Equal("4700", konto);
+        }
+
         /// <summary>Net pay credited to the salda-konti account 2200 is refused at step 2 until its lines have a partner.</summary>
         [Fact]
         public void SaldaKontiBezPartnera_Odbijeno()

@@ -22,7 +22,7 @@ namespace PrinoMex.PlaceUFinancijsko
                     BSPodaci.Filter = "GrupaID = " + gr.GrupaID;
                     // The total is formatted with two decimals in the current culture. An empty
                     // group shows 0.00.
-                    txtUkupno.Text = dgvPodaci.Rows.OfType<DataGridViewRow>().Sum(row => Convert.ToDecimal(row.Cells["IZNOS"].Value)).ToString("N2");
+                    txtUkupno.Text = dgvPodaci.Rows.OfType<DataGridViewRow>().Sum(row => string.IsNullOrWhiteSpace(Convert.ToString(row.Cells["IZNOS"].Value)) ? 0m : Convert.ToDecimal(row.Cells["IZNOS"].Value)).ToString("N2");
 
                 // Only group IDs 1 to 10 have lists. Any other ID keeps whatever lists the previous
                 // group left in the combos.
@@ -154,8 +154,9 @@ namespace PrinoMex.PlaceUFinancijsko
                 CalculateKnjizenja();
                 SpremiKorak();
             }
-            catch
+            catch (Exception ee)
             {
+                MessageBox.Show(ee.Message);
             }
         }
 
@@ -546,11 +547,11 @@ namespace PrinoMex.PlaceUFinancijsko
                     case 1:
                         {
                             // On the debit-only single-row path the row is written whether or not
-                            // it is marked, and no saldo-konti suffix is added to the code.
+                            // it is marked. The suffix is included here.
                             if (!dodatnaRazrada)
                             {
                                 red.KontoDugovna = konto;
-                                red.DugovnaGrupnaSifra = konto.Trim() + nazivRada + mjPrimalacaSifra;
+                                red.DugovnaGrupnaSifra = konto.Trim() + nazivRada + mjPrimalacaSifra + slovoSaldak;
                                 red.MjestoTroskaDugovna = args.OsnovnoMjestoTroska;
                                 red.IsSaldaKontiDug = isSaldak;
 
@@ -560,14 +561,14 @@ namespace PrinoMex.PlaceUFinancijsko
 
 
 
-                                // This first pass covers every row of the group whose cost centre
-                                // matches the chosen one, ignoring case and surrounding spaces and
-                                // ignoring the mark. It sets the debit account and resets the
+                                // This first pass covers every marked row of the group whose cost
+                                // centre matches the chosen one, ignoring case and surrounding
+                                // spaces. It sets the debit account and resets the
                                 // debit code to the bare account before the type and centre passes
                                 // build on it.
                                 foreach (PrinoMexDataSet.PlaceFinancijskoRow pr in dataSet.PlaceFinancijsko)
                                 {
-                                    if (pr.GrupaID == gr.GrupaID && pr.SIFRA_MJESTA_TROSKA.Trim().ToLower() == mjPrimalacaSifra.Trim().ToLower())
+                                    if (pr.Oznacen && pr.GrupaID == gr.GrupaID && pr.SIFRA_MJESTA_TROSKA.Trim().ToLower() == mjPrimalacaSifra.Trim().ToLower())
                                     {
                                         pr.KontoDugovna = konto;
                                         pr.DugovnaGrupnaSifra = konto.Trim();
@@ -837,12 +838,10 @@ namespace PrinoMex.PlaceUFinancijsko
                                 }
                                 else
                                 {
-                                    // This fallback matches rows of the group by type code without
-                                    // checking the mark, so unmarked rows of that type get the
-                                    // credit account too.
+                                    // This fallback matches marked rows of the group by type code.
                                     foreach (PrinoMexDataSet.PlaceFinancijskoRow pr in dataSet.PlaceFinancijsko)
                                     {
-                                        if (pr.GrupaID == gr.GrupaID && pr.Sifra == nazivRada)
+                                        if (pr.Oznacen && pr.GrupaID == gr.GrupaID && pr.Sifra == nazivRada)
                                         {
                                             pr.KontoPotrazna = konto;
                                             pr.PotraznaGrupnaSifra = konto.Trim() + nazivRada + slovoSaldak;
