@@ -198,6 +198,31 @@ namespace PrinoMex.Tests
             Assert.Equal("4700", konto);
         }
 
+        /// <summary>"Spremi postavke" saves the lines of each group marked for posting under that group only.</summary>
+        [Fact]
+        public void SpremanjePostavki_StavkeSamoUSvojojGrupi()
+        {
+            UiHelper.RunSta(() =>
+            {
+                var host = OpenWizard();
+                ChooseCalculation(host, true);
+                var obrada = Stage(host);
+                ApplyPayrollAccounts(obrada, "2300");
+                UiHelper.OnMessageBox(pitanje => UiHelper.OnMessageBox(poruka => { }));
+                UiHelper.OnForm<SavePostavke>(f =>
+                {
+                    f.Controls.OfType<TextBox>().First().Text = "Ožujak";
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Spremi").PerformClick();
+                    return true;
+                });
+                Find<Button>(obrada, "btnSpremiPostavkeGrupe").PerformClick();
+                host.FindForm().Close();
+            });
+
+            Assert.Equal(4, Scalar("SELECT COUNT(*) FROM PrinoMexPStavke WHERE Grupa = 1"));
+            Assert.Equal(4, Scalar("SELECT COUNT(*) FROM PrinoMexPStavke WHERE Grupa = 1 AND Konto = '4700'"));
+        }
+
         /// <summary>Net pay credited to the salda-konti account 2200 is refused at step 2 until its lines have a partner.</summary>
         [Fact]
         public void SaldaKontiBezPartnera_Odbijeno()

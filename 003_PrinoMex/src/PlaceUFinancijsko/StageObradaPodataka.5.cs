@@ -134,10 +134,11 @@ namespace PrinoMex.PlaceUFinancijsko
                     {
                         // Appending PPKPAR makes the credit group key unique per partner, so
                         // credit rows of one group are summed separately for each partner. This
-                        // mutates the row in place, so each further call appends the partner code
-                        // again; the loop on line 454 resets the key to empty before the next
-                        // reload.
-                        row.PotraznaGrupnaSifra = row.PotraznaGrupnaSifra + row.PPKPAR;
+                        // mutates the row in place, so a key that already ends with the partner
+                        // code is left as it is; the loop on line 454 resets the key to empty
+                        // before the next reload.
+                        if (!row.PotraznaGrupnaSifra.EndsWith(row.PPKPAR))
+                            row.PotraznaGrupnaSifra = row.PotraznaGrupnaSifra + row.PPKPAR;
                         row.IsSaldaKontiPotr = true;
                     }
                 }
@@ -177,10 +178,10 @@ namespace PrinoMex.PlaceUFinancijsko
                     {
                         if (row.DugovnaGrupnaSifra == grupa)
                         {
-                            // A row counts if either account is filled, so a row with only a
-                            // credit account still adds its amount to the debit total, and konto
-                            // can end up empty; line 177 then drops that entry.
-                            if(row.KontoDugovna != string.Empty || row.KontoPotrazna != string.Empty)
+                            // A row counts only if its debit account is filled, so konto ends up
+                            // empty only when no row of the group has one; line 177 then drops
+                            // that entry.
+                            if(row.KontoDugovna != string.Empty)
                             {
                                 // The account, cost centre, group and PPKPAR are taken from the
                                 // last matching row, so rows sharing a group key are assumed to
@@ -234,7 +235,7 @@ namespace PrinoMex.PlaceUFinancijsko
                     {
                         if (row.PotraznaGrupnaSifra == grupa)
                         {
-                            if (row.KontoDugovna != string.Empty || row.KontoPotrazna != string.Empty)
+                            if (row.KontoPotrazna != string.Empty)
                             {
                                 konto = row.KontoPotrazna;
                                 iznos += row.IZNOS;
@@ -405,16 +406,16 @@ namespace PrinoMex.PlaceUFinancijsko
                     {
                         if (s.KnjiziGrupu)
                         {
-                            // Every row in the table is checked for each enabled group, and
-                            // SifraGrupe takes the outer group's ID rather than the row's own
-                            // GrupaID, so each row is saved once under every enabled group.
+                            // Only the rows belonging to each enabled group are saved, and
+                            // SifraGrupe takes that group's ID, which equals the row's own
+                            // GrupaID, so each row is saved once under its own group.
                             foreach (PrinoMexDataSet.PlaceFinancijskoRow row in args.dataSet.PlaceFinancijsko)
                             {
                                 // Only rows with an item code, an account, a source cost centre
                                 // and a posting cost centre are saved; the repeated Sifra check
                                 // has no effect on the outcome.
                                 if(row.Sifra.Trim() != string.Empty && row.KontoDugovna.Trim() != string.Empty && 
-                                    row.Sifra.Trim() != string.Empty && row.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && row.MjestoTroskaDugovna.Trim() != string.Empty)
+                                    row.Sifra.Trim() != string.Empty && row.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && row.MjestoTroskaDugovna.Trim() != string.Empty && row.GrupaID == s.GrupaID)
                                 {
                                     // This prevents duplicate preset rows when the same item, cost
                                     // centre, account and virtual group occur more than once
@@ -429,7 +430,7 @@ namespace PrinoMex.PlaceUFinancijsko
                             foreach (PrinoMexDataSet.PlaceFinancijskoRow row in args.dataSet.PlaceFinancijsko)
                             {
                                 if (row.Sifra.Trim() != string.Empty && row.KontoPotrazna.Trim() != string.Empty && 
-                                    row.Sifra.Trim() != string.Empty && row.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && row.MjestoTroskaPotrazna.Trim() != string.Empty)
+                                    row.Sifra.Trim() != string.Empty && row.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && row.MjestoTroskaPotrazna.Trim() != string.Empty && row.GrupaID == s.GrupaID)
                                 {
                                     if (prePotSource.Where(x => x.SifraGrupe == s.GrupaID && x.Sifra == row.Sifra && x.SifraMjtroska == row.SIFRA_MJESTA_TROSKA 
                                     && x.Konto == row.KontoPotrazna && row.PotraznaGrupnaSifra == x.VirtualnaGrupa).Count() == 0)
