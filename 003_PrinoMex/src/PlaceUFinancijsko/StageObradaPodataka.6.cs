@@ -128,7 +128,7 @@ namespace PrinoMex.PlaceUFinancijsko
 					{
 						foreach (var item in args.dataSet.PlaceFinancijsko)
 						{
-							if (item.Sifra.Trim() != string.Empty && item.KontoDugovna.Trim() != string.Empty && item.Sifra.Trim() != string.Empty
+							if (item.GrupaID == grupa.GrupaID && item.Sifra.Trim() != string.Empty && item.KontoDugovna.Trim() != string.Empty && item.Sifra.Trim() != string.Empty
 								&& item.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && item.MjestoTroskaDugovna.Trim() != string.Empty)
 							{
 								// Entries with the same group, code, cost centre, account and
@@ -142,7 +142,7 @@ namespace PrinoMex.PlaceUFinancijsko
 
 						foreach (var item in args.dataSet.PlaceFinancijsko)
 						{
-							if (item.Sifra.Trim() != string.Empty && item.KontoPotrazna.Trim() != string.Empty && item.Sifra.Trim() != string.Empty
+							if (item.GrupaID == grupa.GrupaID && item.Sifra.Trim() != string.Empty && item.KontoPotrazna.Trim() != string.Empty && item.Sifra.Trim() != string.Empty
 								&& item.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && item.MjestoTroskaPotrazna.Trim() != string.Empty)
 							{
 								if (potrRow.Where(x => x.SifraGrupe == grupa.GrupaID && x.Sifra == item.Sifra && x.SifraMjtroska == item.SIFRA_MJESTA_TROSKA && x.Konto == item.KontoPotrazna && item.PotraznaGrupnaSifra == x.VirtualnaGrupa).Count() == 0)
@@ -154,6 +154,7 @@ namespace PrinoMex.PlaceUFinancijsko
 					}
 				}
 
+				while (listaKoraka.Count > indexKor + 1) { listaKoraka.RemoveAt(listaKoraka.Count - 1); }
 				listaKoraka.Add(new Koraci(dugRow, potrRow));
 				// After a save, the index points at the newest step.
 				indexKor = listaKoraka.Count - 1;
