@@ -269,9 +269,9 @@ namespace PrinoMex.PlaceUFinancijsko
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -396,8 +396,15 @@ namespace PrinoMex.PlaceUFinancijsko
 
                     // Fill appends to PlaceFinancijsko. The new rows are the only ones with a null
                     // GrupaID, which is how they are picked out below.
-                    int rowAffected = xTA.Fill(dataSet.PlaceFinancijsko);
-                    xTA.SelectCommand.Connection.Close();
+                    int rowAffected;
+                    try
+                    {
+                        rowAffected = xTA.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        xTA.SelectCommand.Connection.Close();
+                    }
 
 
                     // With no rows the group is dropped. The row was only added, never accepted,
@@ -554,8 +561,15 @@ namespace PrinoMex.PlaceUFinancijsko
 
                     // Rows still untagged after this Fill are exactly the contribution rows,
                     // because group 1 already claimed its rows.
-                    int rowAffected = xTA.Fill(dataSet.PlaceFinancijsko);
-                    xTA.SelectCommand.Connection.Close();
+                    int rowAffected;
+                    try
+                    {
+                        rowAffected = xTA.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        xTA.SelectCommand.Connection.Close();
+                    }
                     if (rowAffected <= 0)
                     {
                         nn.Delete();
