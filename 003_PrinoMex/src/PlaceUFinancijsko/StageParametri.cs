@@ -92,6 +92,8 @@ namespace PrinoMex.PlaceUFinancijsko
                 PlFinStatics.args.DatumTemeljnice = dtDatumTemeljnice.Value;
 
                 //vrsta obračuna
+                var zaglavljeObracuna = args.PlOBR_Zaglavlje_Obracuna;
+                var zaglavljeObracuna2Dohodak = args.PlOBR_Zaglavlje_Obracuna2Dohodak;
                 if (args.ObracunPlaca == true)
                 {
                     // radPlace starts checked in the designer, so this raises no event.
@@ -100,19 +102,19 @@ namespace PrinoMex.PlaceUFinancijsko
                 else
                 {
                     // Checking rad2Doh unchecks radPlace, which raises radPlace_CheckedChanged.
-                    // That handler sets ObracunPlaca false and nulls both header rows in args
-                    // before the calls below read them.
+                    // That handler sets ObracunPlaca false and nulls both header rows in args,
+                    // so the rows saved above are passed to the calls below.
                     rad2Doh.Checked = true;
                 }
 
                 //parametri obračuna
-                PopuniPodatke(args.PlOBR_Zaglavlje_Obracuna);
-                PopuniPodatke(args.PlOBR_Zaglavlje_Obracuna2Dohodak);
+                PopuniPodatke(zaglavljeObracuna);
+                PopuniPodatke(zaglavljeObracuna2Dohodak);
 
                 //set defaults
                 if (args != null)
                 {
-                    if (args.TemeljnicaRow != null)
+                    if (args.TemeljnicaRow != null || args.TemeljnicaRowNG != null)
                     {
                         // Restores the voucher type picked on an earlier visit; an index outside
                         // the list throws into the catch below.
