@@ -556,7 +556,8 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                     // RADNO_MJESTO equal to 3 are left out by the join condition. Cost centres
                     // whose result is zero are dropped.
                     sql = @"
-                 SELECT     Z.MJESEC as mjesec_obracuna,
+                 SELECT     Z.GODINA AS godina_obracuna,
+                           Z.MJESEC as mjesec_obracuna,
                            Z.DATUM_ISPLATE as datum_isplate,
                            M.SIFRA_MJESTA_TROSKA,
 M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
