@@ -587,6 +587,12 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                         break;
                 }
 
+                var avekonPotr = (from x in this.dataSet.AVEKON
+                                  where x.PPKKON == grupa.KontoPotrazne
+                                  select x).FirstOrDefault();
+                saldaKonti = avekonPotr != null && avekonPotr.IsSaldaKontiKONTO;
+                saldaKontiPripadnost = saldaKonti ? "sk" : string.Empty;
+
                 lblStatusStavki.Text = "Primjenjujem pravila na stavke...";
                 lblStatusStavki.Refresh();
                 this.Cursor = Cursors.WaitCursor;
@@ -614,7 +620,7 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                                 row.MjestoTroskaPotrazna = row.SIFRA_MJESTA_TROSKA;
 
                             row.DugovnaGrupnaSifra = grupa.KontoDugovne.Trim();
-                            // IsSaldaKontiPotr follows the account chosen in this click, even when
+                            // IsSaldaKontiPotr follows the group's credit account, even when
                             // option 1 changed only the debit side.
                             row.PotraznaGrupnaSifra = grupa.KontoPotrazne.Trim() + saldaKontiPripadnost;
                             row.IsSaldaKontiPotr = saldaKonti;
@@ -632,9 +638,12 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                 CalculateKnjizenja();
                 SpremiKorak();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                lblStatusStavki.Text = "-";
+                lblStatusStavki.Refresh();
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
