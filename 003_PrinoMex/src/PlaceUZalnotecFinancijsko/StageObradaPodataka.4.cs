@@ -832,11 +832,10 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                             }
                             else
                             {
-                                // This loop does not test the mark, so every item in the group
-                                // with this work type is changed.
+                                // Every marked item in the group with this work type is changed.
                                 foreach (PrinoMexDataSet.PlaceFinancijskoRow r in dataSet.PlaceFinancijsko)
                                 {
-                                    if (r.GrupaID == rowGrupa.GrupaID)
+                                    if (r.Oznacen && r.GrupaID == rowGrupa.GrupaID)
                                     {
                                         if (r.Sifra == v)
                                         {
