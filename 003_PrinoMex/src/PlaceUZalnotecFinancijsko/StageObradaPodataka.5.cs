@@ -147,7 +147,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                     // postings then form groups apart from rows without one, and they are flagged
                     // as salda-konti on the credit side. The code is changed on the row itself,
                     // not on a copy.
-                    if (r.PPKPAR != string.Empty)
+                    if (r.PPKPAR != string.Empty && !r.PotraznaGrupnaSifra.EndsWith(r.PPKPAR))
                     {
                         r.PotraznaGrupnaSifra += r.PPKPAR;
                         r.IsSaldaKontiPotr = true;
@@ -194,7 +194,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                         int grupaID = -1;
                         string PPKPAR = "";
                         string knjizkonto = "";
-                        if (r.DugovnaGrupnaSifra == gr)
+                        if (r.DugovnaGrupnaSifra == gr && dataSet.PlaceFinancijskoGrupe.Any(g => g.GrupaID == r.GrupaID && g.KnjiziGrupu))
                         {
 
                             // A row is kept if either side has an account. The check below then
@@ -245,7 +245,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                         int grupaID = -1;
                         string PPKPAR = "";
                         string knjizkonto = "";
-                        if (r.PotraznaGrupnaSifra == gr)
+                        if (r.PotraznaGrupnaSifra == gr && dataSet.PlaceFinancijskoGrupe.Any(g => g.GrupaID == r.GrupaID && g.KnjiziGrupu))
                         {
 
                             if (r.KontoDugovna != string.Empty || r.KontoPotrazna != string.Empty)
@@ -437,7 +437,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                             {
                                 // A row is saved only if its code, debit account, own cost centre
                                 // and booking cost centre are all non-blank after trimming.
-                                if (r.Sifra.Trim() != string.Empty && r.KontoDugovna.Trim() != string.Empty && r.Sifra.Trim() != string.Empty && r.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && r.MjestoTroskaDugovna.Trim() != string.Empty)
+                                if (r.GrupaID == gr.GrupaID && r.Sifra.Trim() != string.Empty && r.KontoDugovna.Trim() != string.Empty && r.Sifra.Trim() != string.Empty && r.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && r.MjestoTroskaDugovna.Trim() != string.Empty)
                                 {
                                     // One item per group, code, own cost centre, account and
                                     // virtual group, so rows repeating the same mapping are stored
@@ -448,12 +448,12 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                                     && x.Konto == r.KontoDugovna
                                     && r.DugovnaGrupnaSifra == x.VirtualnaGrupa
                                     ).Count() == 0)
-                                        postavkeDug.Add(new PostavkeRow(r.Naziv, gr.GrupaID, r.Sifra, r.SIFRA_MJESTA_TROSKA, r.KontoDugovna, true, r.MjestoTroskaDugovna, r.DugovnaGrupnaSifra, r.IsSaldaKontiDug, r.IsSaldaKontiPotr, r.PPKPAR));
+                                        postavkeDug.Add(new PostavkeRow(r.IsNazivNull() ? "" : r.Naziv, gr.GrupaID, r.Sifra, r.SIFRA_MJESTA_TROSKA, r.KontoDugovna, true, r.MjestoTroskaDugovna, r.DugovnaGrupnaSifra, r.IsSaldaKontiDug, r.IsSaldaKontiPotr, r.PPKPAR));
                                 }
                             }
                             foreach (PrinoMexDataSet.PlaceFinancijskoRow r in args.dataSet.PlaceFinancijsko)
                             {
-                                if (r.Sifra.Trim() != string.Empty && r.KontoPotrazna.Trim() != string.Empty && r.Sifra.Trim() != string.Empty && r.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && r.MjestoTroskaPotrazna.Trim() != string.Empty)
+                                if (r.GrupaID == gr.GrupaID && r.Sifra.Trim() != string.Empty && r.KontoPotrazna.Trim() != string.Empty && r.Sifra.Trim() != string.Empty && r.SIFRA_MJESTA_TROSKA.Trim() != string.Empty && r.MjestoTroskaPotrazna.Trim() != string.Empty)
                                 {
                                     if (postavkePot.Where(x => x.SifraGrupe == gr.GrupaID
                                    && x.Sifra == r.Sifra
@@ -461,7 +461,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                                    && x.Konto == r.KontoPotrazna
                                    && r.PotraznaGrupnaSifra == x.VirtualnaGrupa
                                    ).Count() == 0)
-                                        postavkePot.Add(new PostavkeRow(r.Naziv, gr.GrupaID, r.Sifra, r.SIFRA_MJESTA_TROSKA, r.KontoPotrazna, true, r.MjestoTroskaPotrazna, r.PotraznaGrupnaSifra, r.IsSaldaKontiDug, r.IsSaldaKontiPotr, r.PPKPAR));
+                                        postavkePot.Add(new PostavkeRow(r.IsNazivNull() ? "" : r.Naziv, gr.GrupaID, r.Sifra, r.SIFRA_MJESTA_TROSKA, r.KontoPotrazna, true, r.MjestoTroskaPotrazna, r.PotraznaGrupnaSifra, r.IsSaldaKontiDug, r.IsSaldaKontiPotr, r.PPKPAR));
                                 }
                             }
                         }
