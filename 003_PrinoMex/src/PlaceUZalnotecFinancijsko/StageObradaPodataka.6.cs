@@ -132,7 +132,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                         // Rows with a blank code, account, cost centre or posting cost centre
                         // cannot be posted, so they stay out of the snapshot; the credit side
                         // below applies the same rule.
-                        if (fin.Sifra.Trim() == string.Empty || fin.KontoDugovna.Trim() == string.Empty || fin.Sifra.Trim() == string.Empty || fin.SIFRA_MJESTA_TROSKA.Trim() == string.Empty || fin.MjestoTroskaDugovna.Trim() == string.Empty)
+                        if (fin.GrupaID != item.GrupaID || fin.Sifra.Trim() == string.Empty || fin.KontoDugovna.Trim() == string.Empty || fin.Sifra.Trim() == string.Empty || fin.SIFRA_MJESTA_TROSKA.Trim() == string.Empty || fin.MjestoTroskaDugovna.Trim() == string.Empty)
                         {
                             continue;
                         }
@@ -146,7 +146,7 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
 
                     foreach (PrinoMexDataSet.PlaceFinancijskoRow fin in args.dataSet.PlaceFinancijsko)
                     {
-                        if (fin.Sifra.Trim() == string.Empty || fin.KontoPotrazna.Trim() == string.Empty || fin.Sifra.Trim() == string.Empty || fin.SIFRA_MJESTA_TROSKA.Trim() == string.Empty || fin.MjestoTroskaPotrazna.Trim() == string.Empty)
+                        if (fin.GrupaID != item.GrupaID || fin.Sifra.Trim() == string.Empty || fin.KontoPotrazna.Trim() == string.Empty || fin.Sifra.Trim() == string.Empty || fin.SIFRA_MJESTA_TROSKA.Trim() == string.Empty || fin.MjestoTroskaPotrazna.Trim() == string.Empty)
                         {
                             continue;
                         }
@@ -157,7 +157,11 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                     }
                 }
                 // The new snapshot is always appended at the end, and indexKor points at it so
-                // undo starts from the latest state.
+                // undo starts from the latest state. Snapshots after indexKor are dropped first.
+                if (indexKor + 1 < listaKoraka.Count)
+                {
+                    listaKoraka.RemoveRange(indexKor + 1, listaKoraka.Count - indexKor - 1);
+                }
                 listaKoraka.Add(new Koraci(dugovne, potrazne));
                 indexKor = listaKoraka.Count - 1;
             }
