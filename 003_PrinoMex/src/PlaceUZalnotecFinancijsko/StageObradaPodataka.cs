@@ -362,9 +362,9 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                                    having  SUM(K.OBR_BRUTO_PLACA) <> 0";
                 }
                 // The adapter is built with an empty command, so the parameter and the query text
-                // are set before Fill. The connection is opened and closed by hand here. If Fill
-                // throws, Close is skipped and the connection stays open. The next Open on the
-                // shared args.SQLConnection would then fail until something closes it.
+                // are set before Fill. The connection is opened and closed by hand here. Close
+                // runs in a finally block, so the shared args.SQLConnection is closed even if
+                // Fill throws.
                 using (SqlDataAdapter ad = new SqlDataAdapter("", args.SQLConnection))
                 {
 
@@ -377,8 +377,15 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                     // Fill appends to the shared PlaceFinancijsko table and does not clear it.
                     // Rows from earlier groups are already there, so br counts only the rows this
                     // query added.
-                    int br = ad.Fill(dataSet.PlaceFinancijsko);
-                    ad.SelectCommand.Connection.Close();
+                    int br;
+                    try
+                    {
+                        br = ad.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        ad.SelectCommand.Connection.Close();
+                    }
 
                     // If the query returned nothing, the group row added above is removed, so an
                     // empty group never shows in dgvGrupe. The name and cost-centre lists are then
@@ -538,8 +545,15 @@ M.SIFRA_MJESTA_TROSKA as MjestoTroskaDugovna,
                     ad.SelectCommand.Parameters["ID"].Value = args.ObracunPlaca ? args.PlOBR_Zaglavlje_Obracuna.ID : args.PlOBR_Zaglavlje_Obracuna2Dohodak.ID;
                     ad.SelectCommand.CommandText = query;
 
-                    int br = ad.Fill(dataSet.PlaceFinancijsko);
-                    ad.SelectCommand.Connection.Close();
+                    int br;
+                    try
+                    {
+                        br = ad.Fill(dataSet.PlaceFinancijsko);
+                    }
+                    finally
+                    {
+                        ad.SelectCommand.Connection.Close();
+                    }
 
                     // An empty result removes group 2, the same way as the gross loader.
                     if (br <= 0)
