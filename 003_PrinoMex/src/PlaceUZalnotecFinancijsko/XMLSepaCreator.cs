@@ -184,14 +184,14 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
         }
 
         /// <summary>
-        /// Parses with the current culture and then rewrites the formatted text so a dot is the
-        /// decimal separator. Under a culture with "." for groups and "," for decimals, "1234,5"
-        /// becomes "1.234,50", then "1234,50", then "1234.50". Throws on text that isn't a number,
+        /// Parses with the current culture and then formats with the invariant culture so a dot is
+        /// the decimal separator and no group separators appear. Under a culture with "." for
+        /// groups and "," for decimals, "1234,5" becomes "1234.50". Throws on text that isn't a number,
         /// and the caller's catch turns that into the error message.
         /// </summary>
         public static string FixIznos(string iznos)
         {
-            return Convert.ToDouble(iznos).ToString("N2").Replace(".", "").Replace(",", ".");
+            return Convert.ToDouble(iznos).ToString("0.00", CultureInfo.InvariantCulture);
         }
         
         /// <summary>
