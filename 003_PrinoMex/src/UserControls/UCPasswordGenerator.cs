@@ -79,9 +79,12 @@ namespace PrinoMex.UserControls
         /// <param name="e">.NET event arguments.</param>
         private void btnCopySalt_Click(object sender, EventArgs e)
         {
-            // Clipboard.SetText throws ArgumentNullException when the text is empty, and there is
-            // no catch here. The same holds for the hash and vector copies.
-            Clipboard.SetText(this.txtSalt.Text);
+            // Clipboard.SetText throws ArgumentNullException when the text is empty, so empty
+            // text is not copied. The same holds for the hash and vector copies.
+            if (!string.IsNullOrEmpty(this.txtSalt.Text))
+            {
+                Clipboard.SetText(this.txtSalt.Text);
+            }
         }
 
         /// <summary>
@@ -91,7 +94,10 @@ namespace PrinoMex.UserControls
         /// <param name="e">.NET event arguments.</param>
         private void btnCopyHash_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(this.txtHash.Text);
+            if (!string.IsNullOrEmpty(this.txtHash.Text))
+            {
+                Clipboard.SetText(this.txtHash.Text);
+            }
         }
 
         /// <summary>
@@ -101,7 +107,10 @@ namespace PrinoMex.UserControls
         /// <param name="e">.NET event arguments.</param>
         private void btnCopyVector_Click(object sender, EventArgs e)
         {
-            Clipboard.SetText(this.txtVector.Text);
+            if (!string.IsNullOrEmpty(this.txtVector.Text))
+            {
+                Clipboard.SetText(this.txtVector.Text);
+            }
         }
 
         /// <summary>
