@@ -84,6 +84,8 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                 PlFinStatics.args.DatumTemeljnice = dtDatumTemeljnice.Value;
 
 
+                    var zaglavljeObracuna = args.PlOBR_Zaglavlje_Obracuna;
+                    var zaglavljeObracuna2Dohodak = args.PlOBR_Zaglavlje_Obracuna2Dohodak;
                     // This must run before PopuniPodatke, which picks the header type from the
                     // radio buttons and not from the object passed in.
                     if (args.ObracunPlaca)
@@ -93,17 +95,17 @@ namespace PrinoMex.PlaceUZalnotecFinancijsko
                     else
                     {
                         // Checking rad2Doh unchecks radPlace and raises radPlace_CheckedChanged,
-                        // which clears both stored headers, so the two calls below then receive
-                        // null.
+                        // which clears both stored headers, so the rows saved above are passed
+                        // to the calls below.
                         rad2Doh.Checked = true;
                     }
 
-                PopuniPodatke(args.PlOBR_Zaglavlje_Obracuna);
-                PopuniPodatke(args.PlOBR_Zaglavlje_Obracuna2Dohodak);
+                PopuniPodatke(zaglavljeObracuna);
+                PopuniPodatke(zaglavljeObracuna2Dohodak);
 
                 if (args != null)
                 {
-                    if (args.TemeljnicaRow != null)
+                    if (args.TemeljnicaRow != null || args.TemeljnicaVrstaRow != null)
                     {
                         // The saved index restores the same type only if NalogVrsta loads in the
                         // same row order as when it was saved.
