@@ -176,7 +176,7 @@ namespace PrinoMex.PlaceUFinancijsko
                     string ppkpar = "";
                     foreach (PrinoMexDataSet.PlaceFinancijskoRow row in dataSet.PlaceFinancijsko)
                     {
-                        if (row.DugovnaGrupnaSifra == grupa)
+                        if (row.DugovnaGrupnaSifra == grupa && dataSet.PlaceFinancijskoGrupe.Any(g => g.GrupaID == row.GrupaID && g.KnjiziGrupu))
                         {
                             // A row counts only if its debit account is filled, so konto ends up
                             // empty only when no row of the group has one; line 177 then drops
@@ -233,7 +233,7 @@ namespace PrinoMex.PlaceUFinancijsko
                     string ppkpar = "";
                     foreach (PrinoMexDataSet.PlaceFinancijskoRow row in dataSet.PlaceFinancijsko)
                     {
-                        if (row.PotraznaGrupnaSifra == grupa)
+                        if (row.PotraznaGrupnaSifra == grupa && dataSet.PlaceFinancijskoGrupe.Any(g => g.GrupaID == row.GrupaID && g.KnjiziGrupu))
                         {
                             if (row.KontoPotrazna != string.Empty)
                             {
