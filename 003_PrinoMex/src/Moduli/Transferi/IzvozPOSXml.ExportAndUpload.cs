@@ -482,7 +482,7 @@ namespace PrinoMex.Moduli.Transferi
                     return;
                 }
 
-                Action xxx = () =>
+                Action provjeraPutanje = () =>
                 {
                     if (xmlPATH == "")
                     {
@@ -519,7 +519,7 @@ namespace PrinoMex.Moduli.Transferi
                 // The folder check and dialog run on the UI thread through Invoke, because
                 // FolderBrowserDialog needs the UI thread. A return inside this lambda ends only
                 // the lambda, so the export below still goes ahead even when no folder was chosen.
-                Invoke(xxx);
+                Invoke(provjeraPutanje);
 
 
                 Invoke(new Action(() =>

@@ -511,17 +511,17 @@ namespace PrinoMex.Moduli.Transferi {
                                 // list of items. A payload that fails to decode or parse is
                                 // skipped whole.
                                 byte[] deko = ZipComppresion2.Decompress(Convert.FromBase64String(f.TransferFile));
-                                var vv = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
-                                foreach (var ee in vv)
+                                var artikli = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
+                                foreach (var artikl in artikli)
                                 {
                                     var pTemp                = dsTransfer.MovementTransitInfo.NewMovementTransitInfoRow();
                                     pTemp.Active             = true;
-                                    if (ee.ListaAtributa.Count > 0)
+                                    if (artikl.ListaAtributa.Count > 0)
                                     {
-                                        var jjj              = ee.ListaAtributa[0];
-                                        pTemp.Color          = jjj.Artikal_Atribut_2;
-                                        pTemp.Size           = jjj.Artikal_Atribut_1;
-                                        pTemp.Collection     = jjj.Artikal_Atribut_6;
+                                        var atribut          = artikl.ListaAtributa[0];
+                                        pTemp.Color          = atribut.Artikal_Atribut_2;
+                                        pTemp.Size           = atribut.Artikal_Atribut_1;
+                                        pTemp.Collection     = atribut.Artikal_Atribut_6;
                                         if (pTemp.Collection.ToUpper().Contains("I"))
                                         {
                                             pTemp.Collection     = pTemp.Collection.Replace("I", "A");
@@ -531,13 +531,13 @@ namespace PrinoMex.Moduli.Transferi {
                                             pTemp.Collection     = pTemp.Collection.ToUpper().Replace("E", "P");
                                         }
                                     }
-                                    pTemp.SifraEvvaren        = ee.Artikal_Sifra;
-                                    pTemp.Style              = ee.Artikal_Sifra_Externa;
+                                    pTemp.SifraEvvaren        = artikl.Artikal_Sifra;
+                                    pTemp.Style              = artikl.Artikal_Sifra_Externa;
                                     pTemp.TransitInQty       = 0;
                                     // Each outgoing item adds a new row, even when its code is
                                     // already present. The stock section sums all rows with the
                                     // same code.
-                                    pTemp.TransitOutQty      = ee.Artikal_Stanje_Kolicina;
+                                    pTemp.TransitOutQty      = artikl.Artikal_Stanje_Kolicina;
                                     dsTransfer.MovementTransitInfo.AddMovementTransitInfoRow(pTemp);
                                     // Saved after every added row, so rows already added stay
                                     // stored if a later payload fails.
@@ -554,23 +554,23 @@ namespace PrinoMex.Moduli.Transferi {
                             try
                             {
                                 byte[] deko = ZipComppresion2.Decompress(Convert.FromBase64String(f.TransferFile));
-                                var vv = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
-                                foreach (var ee in vv)
+                                var artikli = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
+                                foreach (var artikl in artikli)
                                 {
                                     // An incoming item is added to the first row with the same
                                     // article code. A new row is created only when none exists
                                     // yet.
-                                    var pTemp                = dsTransfer.MovementTransitInfo.Where(x => x.SifraEvvaren == ee.Artikal_Sifra).FirstOrDefault();
+                                    var pTemp                = dsTransfer.MovementTransitInfo.Where(x => x.SifraEvvaren == artikl.Artikal_Sifra).FirstOrDefault();
                                     if (pTemp == null)
                                     {
                                         pTemp                = dsTransfer.MovementTransitInfo.NewMovementTransitInfoRow();
                                         pTemp.Active         = true;
-                                        if (ee.ListaAtributa.Count > 0)
+                                        if (artikl.ListaAtributa.Count > 0)
                                         {
-                                            var jjj          = ee.ListaAtributa[0];
-                                            pTemp.Color      = jjj.Artikal_Atribut_2;
-                                            pTemp.Size       = jjj.Artikal_Atribut_1;
-                                            pTemp.Collection = jjj.Artikal_Atribut_6;
+                                            var atribut      = artikl.ListaAtributa[0];
+                                            pTemp.Color      = atribut.Artikal_Atribut_2;
+                                            pTemp.Size       = atribut.Artikal_Atribut_1;
+                                            pTemp.Collection = atribut.Artikal_Atribut_6;
                                             if (pTemp.Collection.ToUpper().Contains("I"))
                                             {
                                                 pTemp.Collection     = pTemp.Collection.Replace("I", "A");
@@ -580,10 +580,10 @@ namespace PrinoMex.Moduli.Transferi {
                                                 pTemp.Collection     = pTemp.Collection.ToUpper().Replace("E", "P");
                                             }
                                         }
-                                        pTemp.SifraEvvaren    = ee.Artikal_Sifra;
-                                        pTemp.Style          = ee.Artikal_Sifra_Externa;
+                                        pTemp.SifraEvvaren    = artikl.Artikal_Sifra;
+                                        pTemp.Style          = artikl.Artikal_Sifra_Externa;
                                         pTemp.TransitInQty   = 0;
-                                        pTemp.TransitOutQty  = ee.Artikal_Stanje_Kolicina;
+                                        pTemp.TransitOutQty  = artikl.Artikal_Stanje_Kolicina;
                                         dsTransfer.MovementTransitInfo.AddMovementTransitInfoRow(pTemp);
                                         movTransitTA.Update(dsTransfer.MovementTransitInfo);
                                     }
@@ -595,7 +595,7 @@ namespace PrinoMex.Moduli.Transferi {
                                         {
                                             pTemp.TransitInQty = 0;
                                         }
-                                        pTemp.TransitInQty  += ee.Artikal_Stanje_Kolicina;
+                                        pTemp.TransitInQty  += artikl.Artikal_Stanje_Kolicina;
                                         movTransitTA.Update(pTemp);
                                     }
                                 }
@@ -631,17 +631,17 @@ namespace PrinoMex.Moduli.Transferi {
                                 try
                                 {
                                     byte[] deko = ZipComppresion2.Decompress(Convert.FromBase64String(f.TransferFile));
-                                    var vv = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
-                                    foreach (var ee in vv)
+                                    var artikli = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
+                                    foreach (var artikl in artikli)
                                     {
                                         var pTemp = dsTransfer.MovementTransitInfo.NewMovementTransitInfoRow();
                                         pTemp.Active = true;
-                                        if (ee.ListaAtributa.Count > 0)
+                                        if (artikl.ListaAtributa.Count > 0)
                                         {
-                                            var jjj = ee.ListaAtributa[0];
-                                            pTemp.Color = jjj.Artikal_Atribut_2;
-                                            pTemp.Size = jjj.Artikal_Atribut_1;
-                                            pTemp.Collection = jjj.Artikal_Atribut_6;
+                                            var atribut = artikl.ListaAtributa[0];
+                                            pTemp.Color = atribut.Artikal_Atribut_2;
+                                            pTemp.Size = atribut.Artikal_Atribut_1;
+                                            pTemp.Collection = atribut.Artikal_Atribut_6;
                                             if (pTemp.Collection.ToUpper().Contains("I"))
                                             {
                                                 pTemp.Collection = pTemp.Collection.Replace("I", "A");
@@ -651,10 +651,10 @@ namespace PrinoMex.Moduli.Transferi {
                                                 pTemp.Collection = pTemp.Collection.ToUpper().Replace("E", "P");
                                             }
                                         }
-                                        pTemp.SifraEvvaren = ee.Artikal_Sifra;
-                                        pTemp.Style = ee.Artikal_Sifra_Externa;
+                                        pTemp.SifraEvvaren = artikl.Artikal_Sifra;
+                                        pTemp.Style = artikl.Artikal_Sifra_Externa;
                                         pTemp.TransitInQty = 0;
-                                        pTemp.TransitOutQty = ee.Artikal_Stanje_Kolicina;
+                                        pTemp.TransitOutQty = artikl.Artikal_Stanje_Kolicina;
                                         dsTransfer.MovementTransitInfo.AddMovementTransitInfoRow(pTemp);
                                         movTransitTA.Update(dsTransfer.MovementTransitInfo);
                                     }
@@ -670,20 +670,20 @@ namespace PrinoMex.Moduli.Transferi {
                                 try
                                 {
                                     byte[] deko = ZipComppresion2.Decompress(Convert.FromBase64String(f.TransferFile));
-                                    var vv = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
-                                    foreach (var ee in vv)
+                                    var artikli = Newtonsoft.Json.JsonConvert.DeserializeObject<List<REST.ArtikliUslugeJSON>>(System.Text.Encoding.UTF8.GetString(deko));
+                                    foreach (var artikl in artikli)
                                     {
-                                        var pTemp = dsTransfer.MovementTransitInfo.Where(x => x.SifraEvvaren == ee.Artikal_Sifra).FirstOrDefault();
+                                        var pTemp = dsTransfer.MovementTransitInfo.Where(x => x.SifraEvvaren == artikl.Artikal_Sifra).FirstOrDefault();
                                         if (pTemp == null)
                                         {
                                             pTemp = dsTransfer.MovementTransitInfo.NewMovementTransitInfoRow();
                                             pTemp.Active = true;
-                                            if (ee.ListaAtributa.Count > 0)
+                                            if (artikl.ListaAtributa.Count > 0)
                                             {
-                                                var jjj = ee.ListaAtributa[0];
-                                                pTemp.Color = jjj.Artikal_Atribut_2;
-                                                pTemp.Size = jjj.Artikal_Atribut_1;
-                                                pTemp.Collection = jjj.Artikal_Atribut_6;
+                                                var atribut = artikl.ListaAtributa[0];
+                                                pTemp.Color = atribut.Artikal_Atribut_2;
+                                                pTemp.Size = atribut.Artikal_Atribut_1;
+                                                pTemp.Collection = atribut.Artikal_Atribut_6;
                                                 if (pTemp.Collection.ToUpper().Contains("I"))
                                                 {
                                                     pTemp.Collection = pTemp.Collection.Replace("I", "A");
@@ -693,10 +693,10 @@ namespace PrinoMex.Moduli.Transferi {
                                                     pTemp.Collection = pTemp.Collection.ToUpper().Replace("E", "P");
                                                 }
                                             }
-                                            pTemp.SifraEvvaren = ee.Artikal_Sifra;
-                                            pTemp.Style = ee.Artikal_Sifra_Externa;
+                                            pTemp.SifraEvvaren = artikl.Artikal_Sifra;
+                                            pTemp.Style = artikl.Artikal_Sifra_Externa;
                                             pTemp.TransitInQty = 0;
-                                            pTemp.TransitOutQty = ee.Artikal_Stanje_Kolicina;
+                                            pTemp.TransitOutQty = artikl.Artikal_Stanje_Kolicina;
                                             dsTransfer.MovementTransitInfo.AddMovementTransitInfoRow(pTemp);
                                             movTransitTA.Update(dsTransfer.MovementTransitInfo);
                                         }
@@ -706,7 +706,7 @@ namespace PrinoMex.Moduli.Transferi {
                                             {
                                                 pTemp.TransitInQty = 0;
                                             }
-                                            pTemp.TransitInQty += ee.Artikal_Stanje_Kolicina;
+                                            pTemp.TransitInQty += artikl.Artikal_Stanje_Kolicina;
                                             movTransitTA.Update(pTemp);
                                         }
                                     }

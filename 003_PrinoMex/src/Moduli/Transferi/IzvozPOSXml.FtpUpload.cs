@@ -15,7 +15,7 @@ namespace PrinoMex.Moduli.Transferi
         /// attempts. It then sends both files once each to the second server. No failure stops a
         /// later upload, and nothing is rethrown to the caller.
         /// </summary>
-        private void ru()
+        private void FileUploadFTP()
         {
             bool xmlPoslan = false;
 
