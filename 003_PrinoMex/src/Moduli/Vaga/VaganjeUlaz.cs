@@ -386,23 +386,16 @@ namespace PrinoMex.Moduli.Vaga
                     // Delivery-note numbers restart each year: the next one is that year's maximum
                     // plus one, e.g. 57 gives 58. With no rows for the year, MAX returns DBNull,
                     // whose text does not parse, so the number starts at 1.
-                    using (SqlCommand cmd = new SqlCommand("SELECT MAX(BrojOtpremnice) FROM VAGA_IZLAZ where Godina = @godina"))
+                    using (SqlConnection conn = new SqlConnection(VagaStatics.ConnString))
+                    using (SqlCommand cmd = new SqlCommand("SELECT MAX(BrojOtpremnice) FROM VAGA_IZLAZ where Godina = @godina", conn))
                     {
-                        cmd.Connection = new SqlConnection(VagaStatics.ConnString);
                         cmd.Connection.Open();
-                        try
+                        cmd.Parameters.Add("@godina", SqlDbType.VarChar);
+                        cmd.Parameters[0].Value = izlazRow.Godina; 
+                        object result = cmd.ExecuteScalar();
+                        if (result != null)
                         {
-                            cmd.Parameters.Add("@godina", SqlDbType.VarChar);
-                            cmd.Parameters[0].Value = izlazRow.Godina; 
-                            object result = cmd.ExecuteScalar();
-                            if (result != null)
-                            {
-                                int.TryParse(result.ToString(), out brojOtpremnice);
-                            }
-                        }
-                        finally
-                        {
-                            cmd.Connection.Dispose();
+                            int.TryParse(result.ToString(), out brojOtpremnice);
                         }
                     }
                     brojOtpremnice++; // i zbroji za 1
