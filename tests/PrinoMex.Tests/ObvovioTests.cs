@@ -246,6 +246,9 @@ namespace PrinoMex.Tests
             {
                 c.Open();
                 Assert.Equal(0, new SqlCommand("SELECT COUNT(*) FROM DNEVNIK", c).ExecuteScalar());
+                // neither the voucher header nor the counter is left behind: the number is not used up
+                Assert.Equal(0, new SqlCommand("SELECT COUNT(*) FROM TEMELJNICE", c).ExecuteScalar());
+                Assert.Equal("0041", new SqlCommand("SELECT ZADNJI_BROJ FROM AVEVFK", c).ExecuteScalar());
             }
         }
     }

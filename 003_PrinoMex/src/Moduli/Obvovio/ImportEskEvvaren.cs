@@ -589,26 +589,20 @@ namespace PrinoMex.Moduli.Obvovio
                 temRow.SIFRA_RADNIKA = "";
                 temRow.REFVRSTA_UNOSA = temeljnicaRow.VRSTA_UNOSA;
 
-                // The header is written with zero totals before any line exists. It is written
-                // again further down, once the totals and the last line number are known.
+                // The header and the counter are written only once every line is built, so a line
+                // that fails to convert leaves neither behind and the number is not used up.
                 dataSet.TEMELJNICE.AddTEMELJNICERow(temRow);
-
-                temeljniceTA.Update(temRow);
-                AppendStatusText("Temeljnica uspješno dodana...");
 
                 if (koristiPoljeBrojaca)
                 {
-                    // The counter is written back with the same padding and into the same field
-                    // that was read. This means the next run continues from brojtemeljniceNovi.
+                    // The counter is set with the same padding and into the same field that was
+                    // read. This means the next run continues from brojtemeljniceNovi.
                     temeljnicaRow.ZADNJI_BROJ = brojtemeljniceNovi.ToString("D" + duzinaBroja);
                 }
                 else
                 {
                     temeljnicaRow.ZADNJI_BROJ_2 = brojtemeljniceNovi.ToString("D" + duzinaBroja);
                 }
-
-
-                TAAvevfk.Update(temeljnicaRow);
 
                 int rbr = 0;
                 decimal Duguje = 0;
@@ -869,13 +863,15 @@ namespace PrinoMex.Moduli.Obvovio
                     }
                 }
 
-                // The second header update stores the real totals and the last line number. The
-                // lines themselves are only sent afterwards, in a single Update of the whole
-                // DNEVNIK table.
+                // The header is stored with the real totals and the last line number. The lines
+                // themselves are only sent afterwards, in a single Update of the whole DNEVNIK
+                // table.
                 temRow.DUGUJE = Duguje;
                 temRow.POTRAZUJE = Potrazuje;
                 temRow.ZADNJI_RBR = rbr;
                 temeljniceTA.Update(temRow);
+                AppendStatusText("Temeljnica uspješno dodana...");
+                TAAvevfk.Update(temeljnicaRow);
 
                 AppendStatusText("Ažuriram dnevnik... ");
                 TADnevnik.Update(dataSet.DNEVNIK);
@@ -890,6 +886,9 @@ namespace PrinoMex.Moduli.Obvovio
                 AppendStatusText(ex.Message);
                 error = ex.Message;
                 dataSet.DNEVNIK.RejectChanges();
+                // The counter query opens the shared connection itself; a failure there leaves it
+                // open, and the next import could not open it again.
+                sqlConn.Close();
 
                 // The pause keeps the error text visible on the overlay before the completion
                 // handler hides it.
