@@ -436,9 +436,12 @@ namespace PrinoMex
             catch (Exception ex)
             {
                 // Updates run one by one, so rows saved before the exception stay saved. The
-                // message is collected in error, which Bw_RunWorkerCompleted reports.
+                // message is collected in error, which Bw_RunWorkerCompleted reports. The counter
+                // query opens the shared connection itself, so a failure there leaves it open for
+                // the next posting unless it is closed here.
                 AppendStatusText(ex.Message);
                 error += Environment.NewLine + ex.Message;
+                args.SQLConnection.Close();
             }
         }
         private void AppendStatusText(string status)
@@ -714,6 +717,8 @@ namespace PrinoMex
             {
                 Cursor = Cursors.WaitCursor;
                 panelZamracenje.Visible = true;
+                // Each posting reports only its own errors.
+                ResetData();
                 // Clicking again while posting is still running makes RunWorkerAsync throw. The
                 // catch below then resets the cursor.
                 bw.RunWorkerAsync();

@@ -169,6 +169,35 @@ namespace PrinoMex.Tests
             Assert.Equal("00042", Scalar("SELECT ZADNJI_BROJ FROM AVEVFK WHERE PPKVRK = 'PL'"));
         }
 
+        /// <summary>
+        /// A posting whose counter query fails (voucher types missing) is reported as failed; once the table is back,
+        /// "Završi" again posts the voucher and reports success: the shared connection and the error are not left over.
+        /// </summary>
+        [Fact]
+        public void NeuspjeloKnjizenje_PonovnoKnjizenjeUspijeva()
+        {
+            string prvo = null, drugo = null;
+            UiHelper.RunSta(() =>
+            {
+                var host = OpenWizard();
+                ChooseCalculation(host, true);
+                ApplyPayrollAccounts(Stage(host), "2300");
+                Find<Button>(host, "btnDalje").PerformClick();
+                TestDb.Execute(conn, "DROP TABLE AVEVFK");
+                prvo = Click(host, "btnZavrsi");
+                TestDb.Execute(conn, @"CREATE TABLE AVEVFK (PPKVRK nvarchar(30) NOT NULL, VRSTA_UNOSA nvarchar(30) NOT NULL, POPVRK nvarchar(100) NULL,
+                    DUZINA_BROJA nvarchar(30) NULL, ZADNJI_BROJ nvarchar(30) NULL, DODATAK_BROJU nvarchar(30) NULL, ZADNJI_BROJ_2 nvarchar(30) NULL,
+                    DODATAK_BROJU_2 nvarchar(30) NULL, PRIMARY KEY (PPKVRK, VRSTA_UNOSA));
+                    INSERT INTO AVEVFK (PPKVRK, VRSTA_UNOSA, POPVRK, DUZINA_BROJA, ZADNJI_BROJ, ZADNJI_BROJ_2) VALUES ('PL', 'TE', 'Plaće', '5', '00041', '7')");
+                drugo = Click(host, "btnZavrsi");
+                host.FindForm().Close();
+            });
+
+            Assert.Contains("Knjiženje nije uspjelo", prvo);
+            Assert.Contains("Knjiženje je dovršeno", drugo);
+            Assert.Equal("PL/00042", Scalar("SELECT TEMELJNICA FROM TEMELJNICE"));
+        }
+
         /// <summary>A debit account for the lines of one cost centre goes to its marked lines only: the overtime line the user unticked keeps 4700.</summary>
         [Fact]
         public void RazradaPoMjestuTroska_NeOznaceneStavkeOstaju()
