@@ -223,11 +223,16 @@ namespace PrinoMex.Tests
                 PackingRed("000000001", "000000006", "3800000000028"),
                 PackingRed("000000001", "000000100", "3800000000035").PadRight(352) + "X",
                 PackingRed("000000009", "000000001", "3800000000042"));
+            // a file loaded first, by mistake, leaves nothing behind once the right one is loaded
+            string prvi = Datoteka("DDT_0042_prvi.txt", Zapis(0, "HD", 2, "0001", 6, "0042"), PackingRed("000000001", "000000009", "3800000000011"));
 
             NaEkranu(uvoz =>
             {
-                Field<TextBox>(uvoz, "txtPathPacking").Text = datoteka;
-                Pokreni(uvoz, "bwUvozPackListeDat", w => w.RunWorkerAsync(datoteka));
+                foreach (string paket in new[] { prvi, datoteka })
+                {
+                    Field<TextBox>(uvoz, "txtPathPacking").Text = paket;
+                    Pokreni(uvoz, "bwUvozPackListeDat", w => w.RunWorkerAsync(paket));
+                }
                 UiHelper.OnForm<OdabirKalkulacije>(d => { Field<Button>(d, "btnOdaberi").PerformClick(); return true; });
                 Call(uvoz, "btnOdabirKalkulacije_Click");
                 Pokreni(uvoz, "bw", w => Call(uvoz, "btnPokreniUvozPackListe_Click"));

@@ -39,8 +39,9 @@ namespace PrinoMex.Moduli.Calrara
         {
             try
             {
-                // These tables are cleared here on the worker thread. The grid is bound only in
-                // RunWorkerCompleted, so it is not showing OVS_PL while it is being refilled.
+                // These tables are cleared here on the worker thread. The click handler unbinds the
+                // grid and RunWorkerCompleted binds it again, so it is not showing OVS_PL while it
+                // is being refilled.
                 dataset.OVS_PL.Clear();
                 dataset.AVEPRO.Clear();
                 dataset.AVEPRO_ATRIB.Clear();
@@ -142,10 +143,10 @@ namespace PrinoMex.Moduli.Calrara
                     dataset.OVS_PL.AddOVS_PLRow(newOVS_PLRow);
                 }
 
-                // The first batch is opened here, and later batches are appended as the count
-                // reaches brPojUvozaPacking. indexArtikala always points at the last batch in
-                // listaListaPacking.
-                listaListaPacking.Add(new List<PrinoMexDataSet.OVS_PLRow>());
+                // Each file starts a new list with its first batch, and later batches are appended
+                // as the count reaches brPojUvozaPacking. indexArtikala always points at the last
+                // batch in listaListaPacking.
+                listaListaPacking = new List<List<PrinoMexDataSet.OVS_PLRow>> { new List<PrinoMexDataSet.OVS_PLRow>() };
                 AppendStatusText("Pripremam algoritam setova podataka...");
                 int numRows = 0;
 
@@ -578,6 +579,7 @@ namespace PrinoMex.Moduli.Calrara
                     panelZamracenje.BringToFront();
                     txtDogadjanja.ResetText();
                     txtPathPacking.Text = op.FileName;
+                    dgvPackingList.DataSource = null;
                     dataset.OVS_PL.Clear();
 
                     // The file path reaches DoWork as e.Argument. The overlay panel stays visible
