@@ -49,7 +49,13 @@ namespace PrinoMex.Tests
             Racun(pos, DateTime.Today);
             TestDb.Execute(pos, $@"INSERT INTO MovementMaster (Type, MovementDoc, DateCreated) VALUES ('PL', 'PL123-4', '{dan}T08:00:00');
                 INSERT INTO MovementSlave (MovementMasterId, MovedQty, SKUStyle, Season, SKUSize, SKUColor, SKUTypeCode, ShippingDate, SuggestedPrice,
-                    ItemMediumCost, SifraEvvaren) VALUES (1, 3, 'STYLE1', 'SE24', 'M', 'RED', 'A', '{dan}', 100, 40, 'R1')");
+                    ItemMediumCost, SifraEvvaren) VALUES (1, 3, 'STYLE1', 'SE24', 'M', 'RED', 'A', '{dan}', 100, 40, 'R1'),
+                    (1, 1, 'STYLE2', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R2'), (1, 1, 'STYLE3', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R4')");
+            // delivered R2 (stock 3) shares its EAN and attributes with R3 (stock 4); delivered R4 has no stock row in the store
+            TestDb.Execute(pos, @"INSERT INTO TB_ARTIKLI (CH_SIFRA_ARTIKLA, CH_SIFRA_ARTIKLA_ROBNO) VALUES ('STYLE2', 'R2'), ('STYLE2', 'R3'), ('STYLE3', 'R4');
+                INSERT INTO TB_ARTIKLI_ATRIBUTI (ID_ARTIKLI, CH_EAN, CH_ATRIBUT_1, CH_ATRIBUT_2, CH_ATRIBUT_6, CH_ATRIBUT_10) VALUES
+                    (2, '3800000000042', 'L', 'BLUE', 'S24', 'A'), (3, '3800000000042', 'L', 'BLUE', 'S24', 'A'), (4, '', 'L', 'BLUE', 'S24', 'A');
+                INSERT INTO TB_ARTIKLI_OBJEKTI (ID_ARTIKLI, DE_ZALIHA, DE_CIJENA, DE_CIJENA_NABAVA) VALUES (2, 3, 100, 40), (3, 4, 100, 40)");
             string response = "";
             Assert.True(TransferAPIComunicator.AddNewTransferWU(new TransferWU { CompanyCode = "C1", WUCode = wu, WUinternal = "04", Active = 1 }, ref response));
             Assert.True(TransferAPIComunicator.AddNewTransfer(Poslano("C1", wu, "[{\"Artikal_Sifra\":\"R1\",\"Artikal_Sifra_Externa\":\"STYLE1\",\"Artikal_Stanje_Kolicina\":2," +
@@ -90,6 +96,10 @@ namespace PrinoMex.Tests
             XElement onHand = store.Element("stock").Element("onHand");
             Assert.Equal(5, (int)onHand.Element("onHandQty"));
             Assert.Equal(2, (int)onHand.Element("TransitOutQty"));
+            Func<string, int> zaliha = style => (int)store.Element("stock").Elements("onHand").Single(o => (string)o.Element("SKU").Element("style") == style).Element("onHandQty");
+            // the stock of the shared-EAN group, read from the store's own database: 3 + 4
+            Assert.Equal(7, zaliha("STYLE2"));
+            Assert.Equal(0, zaliha("STYLE3"));
             // the second run replaces the day's transit rows instead of adding to them
             Assert.Equal(1, Scalar(pos, "SELECT COUNT(*) FROM MovementTransitInfo"));
             Assert.Equal(0, Scalar(pos, "SELECT COUNT(*) FROM MovementMaster WHERE DateExportedData IS NULL"));

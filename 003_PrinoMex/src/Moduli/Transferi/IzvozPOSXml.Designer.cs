@@ -21,7 +21,8 @@ namespace PrinoMex.Moduli.Transferi
                 string connString = PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBaze, "evvaren", "<password>", 120, false);
                 string connStringSnapshot = PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBazeSNAPSHOT, "evvaren", "<password>", 120, false);
                 DataTable tableDuplicates = new DataTable();
-                using (SqlDataAdapter sda = new SqlDataAdapter("", new SqlConnection(connString)))
+                using (var veza = new SqlConnection(connString))
+                using (SqlDataAdapter sda = new SqlDataAdapter("", veza))
                 {
                     sda.SelectCommand.CommandText = @"Select _id_artikli from tb_artikli where _id_artikli in (
                                                         SELECT id_artikli from tb_artikli_atributi where CH_EAN in (SELECT
@@ -948,7 +949,7 @@ namespace PrinoMex.Moduli.Transferi
                                     }
                                     _onHand.SKU.size = attRow.IsCH_ATRIBUT_1Null() ? "" : attRow.CH_ATRIBUT_1.Trim();
                                     _onHand.SKU.color = attRow.IsCH_ATRIBUT_2Null() ? "" : attRow.CH_ATRIBUT_2.Trim();
-                                    _onHand.onHandQty = Convert.ToInt32(consRow.DE_ZALIHA);
+                                    _onHand.onHandQty = consRow == null ? 0 : Convert.ToInt32(consRow.DE_ZALIHA);
 
 
 
@@ -957,7 +958,8 @@ namespace PrinoMex.Moduli.Transferi
                                     {
                                         DataTable duplicateArticlesTable = new DataTable();
 
-                                        using (SqlDataAdapter sda = new SqlDataAdapter("", new SqlConnection(connStringSnapshot)))
+                                        using (var veza = new SqlConnection(connString))
+                                        using (SqlDataAdapter sda = new SqlDataAdapter("", veza))
                                         {
                                             sda.SelectCommand.CommandText = queryDuplicatePOS;
                                             sda.SelectCommand.Connection.Open();
@@ -983,8 +985,8 @@ namespace PrinoMex.Moduli.Transferi
                                         _onHand.TransitOutQty = Convert.ToInt32(dsTransfer.MovementTransitInfo.Where(x => x.SifraEvvaren.Trim() == _art.CH_SIFRA_ARTIKLA_ROBNO.Trim()).Sum(x => x.TransitOutQty));
                                     }
                                     catch { _onHand.TransitOutQty = 0; }
-                                    _onHand.itemOnHandCost = consRow.IsDE_CIJENA_NABAVANull() ? 0 : consRow.DE_CIJENA_NABAVA;
-                                    _onHand.suggestedPrice = consRow.DE_CIJENA;
+                                    _onHand.itemOnHandCost = consRow == null || consRow.IsDE_CIJENA_NABAVANull() ? 0 : consRow.DE_CIJENA_NABAVA;
+                                    _onHand.suggestedPrice = consRow == null ? 0 : consRow.DE_CIJENA;
 
                                 }
                                 else
@@ -1055,7 +1057,8 @@ namespace PrinoMex.Moduli.Transferi
                                 {
                                     DataTable duplicateArticlesTable = new DataTable();
 
-                                    using (SqlDataAdapter sda = new SqlDataAdapter("", new SqlConnection(connStringSnapshot)))
+                                    using (var veza = new SqlConnection(connStringSnapshot))
+                                    using (SqlDataAdapter sda = new SqlDataAdapter("", veza))
                                     {
                                         sda.SelectCommand.CommandText = queryDuplicatePOSSnapShot;
                                         sda.SelectCommand.Parameters.Add("@datumSnapshot", SqlDbType.Date).Value = datumBulk.Date;

@@ -22,7 +22,8 @@ namespace PrinoMex.Moduli.Transferi {
                 string  connString   = PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBaze, "evvaren", "DB_PASSWORD", 1000);
                 string  connString2  = PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBazeSNAPSHOT, "evvaren", "DB_PASSWORD", 1000);
                 DataTable dt3 = new DataTable();
-                using (var da3 = new SqlDataAdapter("",new SqlConnection(connString))) {
+                using (var veza = new SqlConnection(connString))
+                using (var da3 = new SqlDataAdapter("", veza)) {
                     // Finds articles whose EAN is shared with at least one other attribute row
                     // that has the same attributes 1, 2 and 4 to 10. Attribute 3 is not part of
                     // the grouping, so rows that differ only there count as one group. The stock
@@ -1022,18 +1023,16 @@ namespace PrinoMex.Moduli.Transferi {
                                 }
                                 onHand.SKU.size     = z.IsCH_ATRIBUT_1Null() ? "" : z.CH_ATRIBUT_1.Trim(); // SIFRA VELICINE
                                 onHand.SKU.color    = z.IsCH_ATRIBUT_2Null() ? "" : z.CH_ATRIBUT_2.Trim(); // SIFRA BOJE
-                                // Needs at least one stock row. With none, detShema is null, this
-                                // line throws and the whole export returns false.
-                                onHand.onHandQty    = Convert.ToInt32(detShema.DE_ZALIHA); // TRENUTNO STANJE ZALIHA PO SKU
+                                // An article with no stock row in the store has nothing on hand.
+                                onHand.onHandQty    = detShema == null ? 0 : Convert.ToInt32(detShema.DE_ZALIHA); // TRENUTNO STANJE ZALIHA PO SKU
                                 // For articles in a shared-EAN group, the quantity becomes the
                                 // group total. Rows are matched on style, size, color and
                                 // collection. The last matching row wins.
                                 if (lista.Contains((int)id))
                                 {
                                     DataTable dt2 = new DataTable();
-                                    // This reads the snapshot database even when no snapshot is
-                                    // used.
-                                    using (var da2 = new SqlDataAdapter("", new SqlConnection(connString2)))
+                                    using (var veza = new SqlConnection(connString))
+                                    using (var da2 = new SqlDataAdapter("", veza))
                                     {
                                         da2.SelectCommand.CommandText = quer;
                                         da2.SelectCommand.Connection.Open();
@@ -1064,8 +1063,8 @@ namespace PrinoMex.Moduli.Transferi {
                                     // TRANSFIT OUT QTY AK POSTOJI ARTIKL , AK NE POSTOJI  VRIJEDNOST JE 0
                                 }
                                 catch { onHand.TransitOutQty = 0; }
-                                onHand.itemOnHandCost   = detShema.IsDE_CIJENA_NABAVANull()? 0 : detShema.DE_CIJENA_NABAVA;               // NABAVNA CIJENA
-                                onHand.suggestedPrice   = detShema.DE_CIJENA;
+                                onHand.itemOnHandCost   = detShema == null || detShema.IsDE_CIJENA_NABAVANull()? 0 : detShema.DE_CIJENA_NABAVA;               // NABAVNA CIJENA
+                                onHand.suggestedPrice   = detShema == null ? 0 : detShema.DE_CIJENA;
                         }
                         else
                         {
@@ -1104,7 +1103,8 @@ namespace PrinoMex.Moduli.Transferi {
                                     listas = listas + sveid[i] +",";
                                 }
                             }
-                            using (var da2 = new SqlDataAdapter("", new SqlConnection(PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBazeSNAPSHOT, "evvaren", "DB_PASSWORD", 1000))))
+                            using (var veza = new SqlConnection(PrinoMex.HelpClasses.HelpMethods.GenerateSQLConnectionString(PrinoMexStatic.TransferiKasaNazivServera, PrinoMexStatic.TransferiKasaNazivBazeSNAPSHOT, "evvaren", "DB_PASSWORD", 1000)))
+                            using (var da2 = new SqlDataAdapter("", veza))
                             {
                                 // A timeout of 0 lets the query run without a time limit.
                                 da2.SelectCommand.CommandTimeout = 0;
@@ -1160,7 +1160,8 @@ namespace PrinoMex.Moduli.Transferi {
                         if (lista.Contains((int)id))
                         {
                             DataTable dt2 = new DataTable();
-                            using (var da2 = new SqlDataAdapter("", new SqlConnection(connString2)))
+                            using (var veza = new SqlConnection(connString2))
+                            using (var da2 = new SqlDataAdapter("", veza))
                             {
                                 da2.SelectCommand.CommandTimeout = 0;
                                 da2.SelectCommand.CommandText = query;
