@@ -175,12 +175,21 @@ namespace PrinoMex.Tests
                     smjene.Show();
                     opener = Field<DataGridView>(smjene, "dgvPoslaneSmjene").Rows[0].Cells["Otvorio2"].Value as string;
                     using (AnswerYes(seen))
+                    {
                         Field<Button>(smjene, "btnPregledPrenesenihSmjena").PerformClick();
+                        // the list is now empty: a second reset has no shift to take and says so
+                        Field<Button>(smjene, "btnPregledPrenesenihSmjena").PerformClick();
+                        // a list that cannot be read says so too
+                        new PreneseneSmjene(pos.Replace("TransferiPOS", "NemaBaze")).Dispose();
+                    }
                 }
             });
 
             Assert.Equal("Ana", opener);
-            Assert.Contains("Jeste li sigurni?", seen.Single());
+            Assert.Equal(3, seen.Count);
+            Assert.Contains("Jeste li sigurni?", seen[0]);
+            Assert.StartsWith("Greška:", seen[1]);
+            Assert.StartsWith("Greška:", seen[2]);
             Assert.Equal(0, Scalar(pos, "SELECT COUNT(*) FROM TB_SMJENE WHERE EXPORT_DATE IS NOT NULL OR EXPORT_OPERATOR IS NOT NULL"));
         }
 

@@ -169,8 +169,9 @@ namespace PrinoMex.Moduli.Transferi.DnevniPrometi
                 lblBrojZapisaPoslane.Text = dsTransferTemp.TB_SMJENE.Count.ToString();
 
             }
-            catch
+            catch (System.Exception ex)
             {
+                MessageBox.Show("Greška:" + ex.Message);
             }
         }
 
@@ -178,8 +179,8 @@ namespace PrinoMex.Moduli.Transferi.DnevniPrometi
         {
             try
             {
-                // SelectedRows[0] throws when no row is selected. The catch below only writes the
-                // message to the console.
+                // SelectedRows[0] throws when no row is selected. The catch below shows the
+                // message.
                 var data = dgvPoslaneSmjene.SelectedRows[0].DataBoundItem as DataRowView;
                 var row = data.Row as TransferiDataSet.TB_SMJENERow;
 
@@ -201,8 +202,7 @@ namespace PrinoMex.Moduli.Transferi.DnevniPrometi
             }
             catch (System.Exception ex)
             {
-                // Errors reach only the console, so the user sees nothing when the reset fails.
-                System.Console.WriteLine("Greška:" + ex.Message);
+                MessageBox.Show("Greška:" + ex.Message);
             }
         }
 
@@ -237,7 +237,7 @@ namespace PrinoMex.Moduli.Transferi.DnevniPrometi
             }
             catch (System.Exception ex)
             {
-                System.Console.WriteLine("Greška:" + ex.Message);
+                MessageBox.Show("Greška:" + ex.Message);
             }
         }
         #endregion
