@@ -61,7 +61,10 @@ namespace PrinoMex.Tests
             return message;
         }
 
-        /// <summary>The truck weighs 12 000 kg in and 37 000 kg out: 25 t of goods on the IZLAZ tab.</summary>
+        /// <summary>
+        /// The truck weighs 12 000 kg in (typed in the weighing dialog, after a first reading of 11 000 kg is
+        /// cleared by "Ponovi vaganje") and 37 000 kg out: 25 t of goods on the IZLAZ tab.
+        /// </summary>
         private static VaganjeUlaz WeighInAndOut(Form form)
         {
             var screen = new VaganjeUlaz { Dock = DockStyle.Fill };
@@ -69,7 +72,19 @@ namespace PrinoMex.Tests
             form.Show();
             Find<ComboBox>(screen, "txtRegOznaka").SelectedIndex = 0;
             Find<ComboBox>(screen, "txtUlazVozac").SelectedIndex = 0;
-            Find<NumericTextBox>(screen, "txtRezVaganja").ValueAsDcm = 12000;
+            decimal ponovljeno = -1;
+            UiHelper.OnForm<Vaganje>(vaganje =>
+            {
+                vaganje.IznosVaganja = 11000;
+                Find<Button>(vaganje, "btnPonovi").PerformClick();
+                ponovljeno = vaganje.IznosVaganja;
+                vaganje.IznosVaganja = 12000;
+                Find<Button>(vaganje, "btnPrihvatiRezultat").PerformClick();
+                return true;
+            });
+            Find<Button>(screen, "btnVaganje").PerformClick();
+            Assert.Equal(0, ponovljeno);
+            Assert.Equal(12000, Find<NumericTextBox>(screen, "txtRezVaganja").ValueAsDcm);
             Assert.Contains("spremljen", Click(screen, "btnSpremiUlaz"));
             Find<Button>(screen, "btnPrebaciUIzlaz").PerformClick();
             Find<NumericTextBox>(screen, "txtIzlazRezVaganja").ValueAsDcm = 37000;

@@ -79,6 +79,7 @@ namespace PrinoMex.Moduli.Vaga
             btnPonovi.TabIndex = 4;
             btnPonovi.Text = "Ponovi vaganje";
             btnPonovi.UseVisualStyleBackColor = false;
+            btnPonovi.Click += btnPonovi_Click;
             // 
             // progressBar
             // 

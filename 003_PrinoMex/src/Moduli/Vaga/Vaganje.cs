@@ -23,6 +23,11 @@ namespace PrinoMex.Moduli.Vaga
         }
         #endregion
 
+        /// <summary>
+        /// The scale's reader whose reading fills this dialog; null when no scale is read.
+        /// </summary>
+        public VagaSerialPortSniffer Sniffer { get; set; }
+
         #region KONSTRUKTORI
         public Vaganje()
         {
@@ -36,6 +41,23 @@ namespace PrinoMex.Moduli.Vaga
         {
             // Setting DialogResult closes a modal form, so ShowDialog returns OK.
             this.DialogResult = DialogResult.OK;
+        }
+        #endregion
+
+        #region BTNPONOVI_CLICK
+        /// <summary>
+        /// Starts the weighing again: the result is cleared and, since the reader closes its port
+        /// after each reading, the port is closed if still open and opened again for the next
+        /// one. The weight can still be typed.
+        /// </summary>
+        private void btnPonovi_Click(object sender, EventArgs e)
+        {
+            this.IznosVaganja = 0;
+            this.lblVaganje.Text = "Vaganje u tijeku... Pričekajte molim...";
+            this.progressBar.Visible = true;
+            this.Sniffer?.ClosePort();
+            this.Sniffer?.ReopenPort();
+            this.txtRezVage.Focus();
         }
         #endregion
         #endregion

@@ -93,7 +93,7 @@ namespace PrinoMex.Moduli.Vaga
         private void Vagaj(NumericTextBox rezultat)
         {
             VagaSerialPortSniffer sniffer = new VagaSerialPortSniffer(true);
-            using (Vaganje vaganje = new Vaganje())
+            using (Vaganje vaganje = new Vaganje { Sniffer = sniffer })
             {
                 sniffer.GetDataReceived += (s, e) => vaganje.BeginInvoke((Action)(() =>
                 {
