@@ -109,7 +109,8 @@ namespace PrinoMex
                     string sqlbaza = "";
                     // Looks up the shop database by business OIB and premises identifier, using
                     // parameters. TOP(1) takes a single row when several active settings match.
-                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                    using (SqlConnection bazaVeza = new SqlConnection(con))
+                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                     {
                         // An ADO.NET parameter whose value is null is not sent to the server, so a
                         // missing OIB is replaced rather than passed as null.
@@ -294,7 +295,8 @@ namespace PrinoMex
                 foreach (DataRow row in datatable.Rows)
                 {
                     string sqlbaza = "";
-                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                    using (SqlConnection bazaVeza = new SqlConnection(con))
+                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                     {
                         getDatabase.Parameters.AddWithValue("@oib", oibPosl ?? "");
                         getDatabase.Parameters.AddWithValue("@prostor", row["IdentifikatorPoslovnogProstora"].ToString().Trim());
@@ -443,7 +445,8 @@ WHERE     (dbo.TB_RACUNI_STAVKE.DE_KOLICINA < 0) AND (CONVERT(date, dbo.TB_RACUN
                 foreach (DataRow row in datatable.Rows)
                 {
                     string sqlbaza = "";
-                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                    using (SqlConnection bazaVeza = new SqlConnection(con))
+                    using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                     {
                         getDatabase.Parameters.AddWithValue("@oib", oibPosl ?? "");
                         getDatabase.Parameters.AddWithValue("@prostor", row["IdentifikatorPoslovnogProstora"].ToString().Trim());
@@ -743,7 +746,8 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
                     foreach (DataRow row in datatable.Rows)
                     {
                         string sqlbaza = "";
-                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                        using (SqlConnection bazaVeza = new SqlConnection(con))
+                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                         {
                             getDatabase.Parameters.AddWithValue("@oib", oibPosl ?? "");
                             getDatabase.Parameters.AddWithValue("@prostor", row["IdentifikatorPoslovnogProstora"].ToString().Trim());
@@ -915,7 +919,8 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
                     foreach (DataRow row in datatable.Rows)
                     {
                         string sqlbaza = "";
-                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                        using (SqlConnection bazaVeza = new SqlConnection(con))
+                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                         {
                             getDatabase.Parameters.AddWithValue("@oib", oibPosl ?? "");
                             getDatabase.Parameters.AddWithValue("@prostor", row["IdentifikatorPoslovnogProstora"].ToString().Trim());
@@ -1219,7 +1224,8 @@ ORDER BY V.CH_NAZIV_VRSTE_PLACANJA
                     foreach (DataRow row in datatable.Rows)
                     {
                         string sqlbaza = "";
-                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", new SqlConnection(con)))
+                        using (SqlConnection bazaVeza = new SqlConnection(con))
+                        using (SqlCommand getDatabase = new SqlCommand("select TOP(1)o.SqlBaza from poslovnisubjekt p inner join PoslovniSubjektPostavke o on p.Id = o.IdVezaNaPoslovniSubjekt where p.OibPoslovnogSubjekta = @oib   and o.IdentifikatorPoslovnogProstora = @prostor and o.Aktivan = 1", bazaVeza))
                         {
                             getDatabase.Parameters.AddWithValue("@oib", oibPosl ?? "");
                             getDatabase.Parameters.AddWithValue("@prostor", row["IdentifikatorPoslovnogProstora"].ToString().Trim());

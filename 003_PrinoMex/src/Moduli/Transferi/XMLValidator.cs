@@ -24,8 +24,8 @@ namespace PrinoMex.Moduli.Transferi
             // reading continues past them.
             settings.ValidationEventHandler += new ValidationEventHandler(booksSettingsValidationEventHandler);
 
-            XmlReader reader = XmlReader.Create(@"C:\Users\jdoe\Desktop\XMLTEST\client_987654_20181210_085726.xml", settings);
-            while (reader.Read()) ;
+            using (XmlReader reader = XmlReader.Create(@"C:\Users\jdoe\Desktop\XMLTEST\client_987654_20181210_085726.xml", settings))
+                while (reader.Read()) ;
         }
 
         private static void booksSettingsValidationEventHandler(object sender, ValidationEventArgs e)
