@@ -53,8 +53,8 @@ namespace PrinoMex.Moduli.Vaga
         private void btnPonovi_Click(object sender, EventArgs e)
         {
             this.IznosVaganja = 0;
-            this.lblVaganje.Text = "Vaganje u tijeku... Pričekajte molim...";
-            this.progressBar.Visible = true;
+            this.VagaStart();
+            this.EnableDisableControls(true);
             this.Sniffer?.ClosePort();
             this.Sniffer?.ReopenPort();
             this.txtRezVage.Focus();
