@@ -54,7 +54,7 @@ namespace PrinoMex.Tests
             // delivered R2 (stock 3) shares its EAN and attributes with R3 (stock 4); delivered R4 has no stock row in the store
             TestDb.Execute(pos, @"INSERT INTO TB_ARTIKLI (CH_SIFRA_ARTIKLA, CH_SIFRA_ARTIKLA_ROBNO) VALUES ('STYLE2', 'R2'), ('STYLE2', 'R3'), ('STYLE3', 'R4');
                 INSERT INTO TB_ARTIKLI_ATRIBUTI (ID_ARTIKLI, CH_EAN, CH_ATRIBUT_1, CH_ATRIBUT_2, CH_ATRIBUT_6, CH_ATRIBUT_10) VALUES
-                    (2, '3800000000042', 'L', 'BLUE', 'S24', 'A'), (3, '3800000000042', 'L', 'BLUE', 'S24', 'A'), (4, '', 'L', 'BLUE', 'S24', 'A');
+                    (2, '3800000000042', 'L', 'BLUE', 'SE24', 'A'), (3, '3800000000042', 'L', 'BLUE', 'SE24', 'A'), (4, '', 'L', 'BLUE', 'S24', 'A');
                 INSERT INTO TB_ARTIKLI_OBJEKTI (ID_ARTIKLI, DE_ZALIHA, DE_CIJENA, DE_CIJENA_NABAVA) VALUES (2, 3, 100, 40), (3, 4, 100, 40)");
             string response = "";
             Assert.True(TransferAPIComunicator.AddNewTransferWU(new TransferWU { CompanyCode = "C1", WUCode = wu, WUinternal = "04", Active = 1 }, ref response));

@@ -967,7 +967,7 @@ namespace PrinoMex.Moduli.Transferi
 
                                             foreach (DataRow row in duplicateArticlesTable.Rows)
                                             {
-                                                if (row[1].ToString().TrimStart().TrimEnd() == _onHand.SKU.style.TrimStart().TrimEnd() && row[2].ToString().TrimStart().TrimEnd() == _onHand.SKU.size.TrimStart().TrimEnd() && row[3].ToString().TrimStart().TrimEnd() == _onHand.SKU.color.TrimStart().TrimEnd() && row[4].ToString().TrimStart().TrimEnd() == _onHand.SKU.collection.TrimStart().TrimEnd())
+                                                if (row[1].ToString().TrimStart().TrimEnd() == _onHand.SKU.style.TrimStart().TrimEnd() && row[2].ToString().TrimStart().TrimEnd() == _onHand.SKU.size.TrimStart().TrimEnd() && row[3].ToString().TrimStart().TrimEnd() == _onHand.SKU.color.TrimStart().TrimEnd() && row[4].ToString().TrimStart().TrimEnd() == (attRow.IsCH_ATRIBUT_6Null() ? "" : attRow.CH_ATRIBUT_6.Trim()))
                                                     _onHand.onHandQty = Convert.ToInt32(row[0].ToString());
 
                                             }
@@ -1067,7 +1067,7 @@ namespace PrinoMex.Moduli.Transferi
 
                                         foreach (DataRow row in duplicateArticlesTable.Rows)
                                         {
-                                            if (row[1].ToString().TrimStart().TrimEnd() == _onHand.SKU.style.TrimStart().TrimEnd() && row[2].ToString().TrimStart().TrimEnd() == _onHand.SKU.size.TrimStart().TrimEnd() && row[3].ToString().TrimStart().TrimEnd() == _onHand.SKU.color.TrimStart().TrimEnd() && row[4].ToString().TrimStart().TrimEnd() == _onHand.SKU.collection.TrimStart().TrimEnd())
+                                            if (row[1].ToString().TrimStart().TrimEnd() == _onHand.SKU.style.TrimStart().TrimEnd() && row[2].ToString().TrimStart().TrimEnd() == _onHand.SKU.size.TrimStart().TrimEnd() && row[3].ToString().TrimStart().TrimEnd() == _onHand.SKU.color.TrimStart().TrimEnd() && row[4].ToString().TrimStart().TrimEnd() == (_art.IsCH_ATRIBUT_6Null() ? "" : _art.CH_ATRIBUT_6.Trim()))
                                                 _onHand.onHandQty = Convert.ToInt32(row[0].ToString());
 
                                         }

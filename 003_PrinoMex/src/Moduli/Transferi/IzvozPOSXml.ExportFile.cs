@@ -1027,7 +1027,8 @@ namespace PrinoMex.Moduli.Transferi {
                                 onHand.onHandQty    = detShema == null ? 0 : Convert.ToInt32(detShema.DE_ZALIHA); // TRENUTNO STANJE ZALIHA PO SKU
                                 // For articles in a shared-EAN group, the quantity becomes the
                                 // group total. Rows are matched on style, size, color and
-                                // collection. The last matching row wins.
+                                // collection, the collection as stored (before the season letters
+                                // are changed for the file). The last matching row wins.
                                 if (lista.Contains((int)id))
                                 {
                                     DataTable dt2 = new DataTable();
@@ -1042,7 +1043,7 @@ namespace PrinoMex.Moduli.Transferi {
                                             if (o[1].ToString().TrimStart().TrimEnd() == onHand.SKU.style.TrimStart().TrimEnd() &&
                                             o[2].ToString().TrimStart().TrimEnd() == onHand.SKU.size.TrimStart().TrimEnd() &&
                                             o[3].ToString().TrimStart().TrimEnd() == onHand.SKU.color.TrimStart().TrimEnd() &&
-                                            o[4].ToString().TrimStart().TrimEnd() == onHand.SKU.collection.TrimStart().TrimEnd())
+                                            o[4].ToString().TrimStart().TrimEnd() == (z.IsCH_ATRIBUT_6Null() ? "" : z.CH_ATRIBUT_6.Trim()))
                                             {
                                                 onHand.onHandQty = Convert.ToInt32(o[0].ToString());
                                             }
@@ -1173,7 +1174,7 @@ namespace PrinoMex.Moduli.Transferi {
                                     if (o[1].ToString().TrimStart().TrimEnd() == onHand.SKU.style.TrimStart().TrimEnd() &&
                                     o[2].ToString().TrimStart().TrimEnd() == onHand.SKU.size.TrimStart().TrimEnd() &&
                                     o[3].ToString().TrimStart().TrimEnd() == onHand.SKU.color.TrimStart().TrimEnd() &&
-                                    o[4].ToString().TrimStart().TrimEnd() == onHand.SKU.collection.TrimStart().TrimEnd())
+                                    o[4].ToString().TrimStart().TrimEnd() == (artik.IsCH_ATRIBUT_6Null() ? "" : artik.CH_ATRIBUT_6.Trim()))
                                     {
                                         onHand.onHandQty = Convert.ToInt32(o[0].ToString());
                                     }
