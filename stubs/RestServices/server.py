@@ -69,13 +69,17 @@ COMPILED = [(m, re.compile("^" + re.escape(BASE + r).replace(r"\{id\}", "([^/]+)
 
 
 class Handler(BaseHTTPRequestHandler):
+    # Connections stay open between requests, as a web server's do: under Mono, a request sent just after the
+    # server has closed the connection of the one before is now and then aborted before its response is read.
+    protocol_version = "HTTP/1.1"
+
     def answer(self, method):
         path = self.path.split("?")[0]
+        length = int(self.headers.get("Content-Length") or 0)
+        raw = self.rfile.read(length) if length else b""
         for m, rx, h in COMPILED:
             match = rx.match(path)
             if m == method and match:
-                length = int(self.headers.get("Content-Length") or 0)
-                raw = self.rfile.read(length) if length else b""
                 try:
                     with LOCK:
                         reply = h(json.loads(raw) if raw.strip() else None, match.group(1) if match.groups() else None)
@@ -90,7 +94,8 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(status)
         self.send_header("Content-Type", "application/json; charset=utf-8")
         self.send_header("Content-Length", str(len(data)))
-        self.send_header("Connection", "close")
+        if status >= 400:  # the client leaves an error's response open; its connection is not kept
+            self.send_header("Connection", "close")
         self.end_headers()
         self.wfile.write(data)
 

@@ -57,9 +57,9 @@ namespace PrinoMex.Tests
                     (2, '3800000000042', 'L', 'BLUE', 'SE24', 'A'), (3, '3800000000042', 'L', 'BLUE', 'SE24', 'A'), (4, '', 'L', 'BLUE', 'S24', 'A');
                 INSERT INTO TB_ARTIKLI_OBJEKTI (ID_ARTIKLI, DE_ZALIHA, DE_CIJENA, DE_CIJENA_NABAVA) VALUES (2, 3, 100, 40), (3, 4, 100, 40)");
             string response = "";
-            Assert.True(TransferAPIComunicator.AddNewTransferWU(new TransferWU { CompanyCode = "C1", WUCode = wu, WUinternal = "04", Active = 1 }, ref response));
+            Assert.True(TransferAPIComunicator.AddNewTransferWU(new TransferWU { CompanyCode = "C1", WUCode = wu, WUinternal = "04", Active = 1 }, ref response), response);
             Assert.True(TransferAPIComunicator.AddNewTransfer(Poslano("C1", wu, "[{\"Artikal_Sifra\":\"R1\",\"Artikal_Sifra_Externa\":\"STYLE1\",\"Artikal_Stanje_Kolicina\":2," +
-                "\"ListaAtributa\":[{\"Artikal_Atribut_1\":\"M\",\"Artikal_Atribut_2\":\"RED\",\"Artikal_Atribut_6\":\"SE24\"}]}]"), ref response));
+                "\"ListaAtributa\":[{\"Artikal_Atribut_1\":\"M\",\"Artikal_Atribut_2\":\"RED\",\"Artikal_Atribut_6\":\"SE24\"}]}]"), ref response), response);
 
             XElement store = null;
             bool ok = false;
@@ -136,7 +136,7 @@ namespace PrinoMex.Tests
             string company = "C" + wu;
             string items = "[{\"Artikal_Sifra\":\"R1\"}]";
             string response = "";
-            Assert.True(TransferAPIComunicator.AddNewTransfer(Poslano(company, wu, items), ref response));
+            Assert.True(TransferAPIComunicator.AddNewTransfer(Poslano(company, wu, items), ref response), response);
             var seen = new List<string>();
             DialogResult result = DialogResult.None;
             string radniJson = null;
