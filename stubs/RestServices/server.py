@@ -49,8 +49,7 @@ def delete(entity):
     return handler
 
 
-# (method, route under BASE with {id} for the key, handler(body, key) -> JSON-able reply, or None for 204 No Content:
-# the client never closes the responses of its POSTs, and under Mono only a 204 frees their connection)
+# (method, route under BASE with {id} for the key, handler(body, key) -> JSON-able reply, or None for 204 No Content)
 ROUTES = [
     ("GET", "/sel/all/active/transfers", sel_all("transfer", True)),
     ("GET", "/sel/all/active/transferwu", sel_all("transferwu", True)),
