@@ -259,7 +259,7 @@ namespace PrinoMex
                 return false;
             }
         }
-        public static void Update(string conn, string query, string param1)
+        public static bool Update(string conn, string query, string param1)
         {
             try
             {
@@ -272,58 +272,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Update(string conn, string query, string param1, string param2, string param3, byte[] param4)
-        {
-            try
-            {
-                using (var con = new SqlConnection(conn))
-                {
-                    con.Open();
-                    using (SqlCommand sqlCmd = new SqlCommand(query, con))
-                    {
-                        sqlCmd.Parameters.Add("@param1", SqlDbType.NVarChar).Value = param1;
-                        sqlCmd.Parameters.Add("@param2", SqlDbType.NVarChar).Value = param2;
-                        sqlCmd.Parameters.Add("@param3", SqlDbType.NVarChar).Value = param3;
-                        sqlCmd.Parameters.Add("@param4", SqlDbType.VarBinary).Value = param4;
-                        sqlCmd.ExecuteNonQuery();
-                    }
-                    con.Close();
-                }
-            }
-            catch (Exception)
-            {
-
-            }
-        }
-        public static void Update(string conn, string query, string param1, string param2)
-        {
-            try
-            {
-                using (var con = new SqlConnection(conn))
-                {
-                    con.Open();
-                    using (SqlCommand sqlCmd = new SqlCommand(query, con))
-                    {
-                        sqlCmd.Parameters.Add("@param1", SqlDbType.NVarChar).Value = param1;
-                        sqlCmd.Parameters.Add("@param2", SqlDbType.NVarChar).Value = param2;
-                        sqlCmd.ExecuteNonQuery();
-                    }
-                    con.Close();
-                }
-            }
-            catch (Exception)
-            {
-
-            }
-        }
-        public static void Update(string conn, string query, string param1, string param2, string param3, DBNull param4)
+        public static bool Update(string conn, string query, string param1, string param2, string param3, byte[] param4)
         {
             try
             {
@@ -339,14 +296,61 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Update(string conn, string query, string param1, string param2, string param3, string param4)
+        public static bool Update(string conn, string query, string param1, string param2)
+        {
+            try
+            {
+                using (var con = new SqlConnection(conn))
+                {
+                    con.Open();
+                    using (SqlCommand sqlCmd = new SqlCommand(query, con))
+                    {
+                        sqlCmd.Parameters.Add("@param1", SqlDbType.NVarChar).Value = param1;
+                        sqlCmd.Parameters.Add("@param2", SqlDbType.NVarChar).Value = param2;
+                        sqlCmd.ExecuteNonQuery();
+                    }
+                    con.Close();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public static bool Update(string conn, string query, string param1, string param2, string param3, DBNull param4)
+        {
+            try
+            {
+                using (var con = new SqlConnection(conn))
+                {
+                    con.Open();
+                    using (SqlCommand sqlCmd = new SqlCommand(query, con))
+                    {
+                        sqlCmd.Parameters.Add("@param1", SqlDbType.NVarChar).Value = param1;
+                        sqlCmd.Parameters.Add("@param2", SqlDbType.NVarChar).Value = param2;
+                        sqlCmd.Parameters.Add("@param3", SqlDbType.NVarChar).Value = param3;
+                        sqlCmd.Parameters.Add("@param4", SqlDbType.VarBinary).Value = param4;
+                        sqlCmd.ExecuteNonQuery();
+                    }
+                    con.Close();
+                    return true;
+                }
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public static bool Update(string conn, string query, string param1, string param2, string param3, string param4)
         {
             try
             {
@@ -362,14 +366,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Update(string conn, string query, string param1, DateTime param2, DateTime param3, string param4, int param5)
+        public static bool Update(string conn, string query, string param1, DateTime param2, DateTime param3, string param4, int param5)
         {
             try
             {
@@ -387,14 +392,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7)
+        public static bool Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7)
         {
             try
             {
@@ -413,15 +419,16 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
 
-        public static void Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8)
+        public static bool Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8)
         {
             try
             {
@@ -441,15 +448,16 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
 
-        public static void Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8, string param9, string param10, string param11,
+        public static bool Update(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8, string param9, string param10, string param11,
             string param12, string param13, string param14, decimal param15, string param16, string param17, string param18, string param19, string param20, string param21, string param22,
             string param23, string param24, string param25, string param26, string param27, string param28, string param29, string param30, decimal param31, string param32, string param33,
             string param34, string param35, string param36)
@@ -502,11 +510,12 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
 
@@ -514,7 +523,7 @@ namespace PrinoMex
         /// These Insert overloads declare each parameter first and then set its Value by name. The
         /// effect is the same as setting Value in the Add call.
         /// </summary>
-        public static void Insert(string conn, string query, string param1, string param2)
+        public static bool Insert(string conn, string query, string param1, string param2)
         {
             try
             {
@@ -530,14 +539,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Insert(string conn, string query, string param1, string param2, string param3, DBNull param4)
+        public static bool Insert(string conn, string query, string param1, string param2, string param3, DBNull param4)
         {
             try
             {
@@ -557,14 +567,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Insert(string conn, string query, string param1, string param2, string param3, string param4)
+        public static bool Insert(string conn, string query, string param1, string param2, string param3, string param4)
         {
             try
             {
@@ -584,18 +595,19 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
         /// <summary>
         /// The DateTime rules are the same as in the matching Update overload: values before 1753
-        /// make the insert fail, and that failure is swallowed.
+        /// make the insert fail, and it returns false.
         /// </summary>
-        public static void Insert(string conn, string query, string param1, DateTime param2, DateTime param3, string param4, int param5)
+        public static bool Insert(string conn, string query, string param1, DateTime param2, DateTime param3, string param4, int param5)
         {
             try
             {
@@ -617,14 +629,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7)
+        public static bool Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7)
         {
             try
             {
@@ -650,14 +663,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8)
+        public static bool Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8)
         {
             try
             {
@@ -685,18 +699,19 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
         /// <summary>
         /// The typing matches the 36-argument Update, with Decimal at positions 15 and 31 and
         /// NVarChar elsewhere.
         /// </summary>
-        public static void Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8, string param9, string param10, string param11,
+        public static bool Insert(string conn, string query, string param1, string param2, string param3, string param4, string param5, string param6, string param7, string param8, string param9, string param10, string param11,
             string param12, string param13, string param14, decimal param15, string param16, string param17, string param18, string param19, string param20, string param21, string param22,
             string param23, string param24, string param25, string param26, string param27, string param28, string param29, string param30, decimal param31, string param32, string param33,
             string param34, string param35, string param36)
@@ -783,14 +798,15 @@ namespace PrinoMex
                         sqlCmd.ExecuteNonQuery();
                     }
                     con.Close();
+                    return true;
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Delete(string conn, string query, int id)
+        public static bool Delete(string conn, string query, int id)
         {
             try
             {
@@ -805,16 +821,17 @@ namespace PrinoMex
                         sqlCmd.Parameters.Add("@id", SqlDbType.Int);
                         sqlCmd.Parameters["@id"].Value = id;
                         sqlCmd.ExecuteNonQuery();
+                        return true;
                     }
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
         /// <summary>
-        /// The del argument only makes this overload different from the void Delete. It is not
+        /// The del argument only makes this overload different from Delete(conn, query, id). It is not
         /// read. Returns true once ExecuteNonQuery completes, even when no row matched.
         /// </summary>
         public static bool Delete(string conn, string query, int id,string del="")
@@ -841,7 +858,7 @@ namespace PrinoMex
                 return false;
             }
         }
-        public static void Delete(string conn, string query, string id)
+        public static bool Delete(string conn, string query, string id)
         {
             try
             {
@@ -854,15 +871,16 @@ namespace PrinoMex
                         sqlCmd.Parameters.Add("@id", SqlDbType.NVarChar);
                         sqlCmd.Parameters["@id"].Value = id;
                         sqlCmd.ExecuteNonQuery();
+                        return true;
                     }
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
-        public static void Delete(string conn, string query, string param1, string param2)
+        public static bool Delete(string conn, string query, string param1, string param2)
         {
             try
             {
@@ -877,12 +895,13 @@ namespace PrinoMex
                         sqlCmd.Parameters["@param1"].Value = param1;
                         sqlCmd.Parameters["@param2"].Value = param2;
                         sqlCmd.ExecuteNonQuery();
+                        return true;
                     }
                 }
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
     }

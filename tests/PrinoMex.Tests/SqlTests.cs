@@ -51,6 +51,12 @@ namespace PrinoMex.Tests
             Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @x", new[] { P("@x", SqlDbType.Int, 1) }, ref error));
             Assert.NotEqual("", error);
             Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @x", new[] { P("@x", SqlDbType.Int, 1) }));
+            Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @param1", "1"));
+            Assert.False(SQL.Insert(Conn, "INSERT INTO NEPOSTOJECA_TABLICA VALUES (@param1, @param2)", "1", "2"));
+            Assert.False(SQL.Delete(Conn, "DELETE FROM NEPOSTOJECA_TABLICA WHERE X = @id", 1));
+            string t = "1";
+            Assert.False(SQL.Update(Conn, "UPDATE NEPOSTOJECA_TABLICA SET X = @param1", t, t, t, t, t, t, t, t, t, t, t, t, t, t, 1m, t, t, t, t, t, t, t, t, t, t, t, t, t, t, t, 1m, t, t, t, t, t));
+            Assert.False(SQL.Insert(Conn, "INSERT INTO NEPOSTOJECA_TABLICA VALUES (@param1)", t, t, t, t, t, t, t, t, t, t, t, t, t, t, 1m, t, t, t, t, t, t, t, t, t, t, t, t, t, t, t, 1m, t, t, t, t, t));
             Assert.Null(SQL.Select(Conn, "SELECT * FROM NEPOSTOJECA_TABLICA"));
             Assert.Null(SQL.SelectScalar(Conn, "SELECT NEPOSTOJECI_STUPAC FROM TB_RACUNI"));
         }
