@@ -137,7 +137,7 @@ namespace PrinoMex.Tests
         public void Dashboard_LoginThenGroupsAndArticles_OnlyArticlesWithExistingGroup()
         {
             string conn = Baza("CalraraArtikli", "");
-            string grupe = Datoteka("GDTY_1.txt", "INIT GDTY", Zapis(0, "GDTYLIST", 8, "I", 9, "000009999", 18, "HLACE"),
+            string grupe = Datoteka("GDTY_1.txt", "INIT GDTY", Zapis(0, "GDTYLIST", 8, "I", 9, "000009999", 18, "HLACE FINE"),
                 Zapis(0, "GDTYLIST", 8, "I", 9, "000001234", 18, "MAJICE"), "FINE GDTY");
             string artikli = Datoteka("ITEMLIST_1.txt", "INIT ITEMLIST",
                 Artikl("000000001", "000001234", "U"),
@@ -175,18 +175,18 @@ namespace PrinoMex.Tests
                 glavna.Close();
             });
 
-            Assert.Equal(new[] { "O1234|MAJICE", "O9999|HLACE" }, Upit(conn, "SELECT PPKGRU, POPGRU FROM AVEGRU ORDER BY PPKGRU").Select(r => r[0].ToString().Trim() + "|" + r[1]));
+            Assert.Equal(new[] { "O1234|MAJICE", "O9999|HLACE FINE" }, Upit(conn, "SELECT PPKGRU, POPGRU FROM AVEGRU ORDER BY PPKGRU").Select(r => r[0].ToString().Trim() + "|" + r[1]));
             var kat = Upit(conn, "SELECT PPKKAT, PSKGRU, POPKAT, SKLADISNA_POZICIJA, CIJENA, CIJENA_MP, DODATNA_PRISTOJBA FROM AVEKAT ORDER BY PPKKAT");
-            Assert.Equal(new[] { "000000001", "000000002", "000000006" }, kat.Select(r => r[0].ToString()));
+            Assert.Equal(new[] { "000000001", "000000002", "000000004", "000000006" }, kat.Select(r => r[0].ToString()));
             Assert.Equal(new object[] { "MAJICA 000000001", "M", 100m }, new[] { kat[0][2].ToString().Trim(), kat[0][3], kat[0][6] });
             Assert.Equal(new object[] { "000000002", "O1234", "MAJICA 000000002", "F", 129.90m, 129.90m, 0m }, kat[1].Select(v => v is string s ? s.Trim() : v));
-            Assert.Equal("O9999", kat[2][1].ToString().Trim());
+            Assert.Equal("O9999", kat[3][1].ToString().Trim());
             Assert.Equal(new[] { "OVS_ARTIKLI|ITEMLIST_1.txt|ana", "OVS_GRUPE|GDTY_1.txt|ana" },
                 Upit(conn, "SELECT MODULE_CODE, NAZIV, KORISNIK FROM ARHIVA_DATOTEKA ORDER BY MODULE_CODE").Select(r => string.Join("|", r)));
         }
 
         [Fact]
-        public void Ean_NewAddedDuplicateUpdated_UnknownArticleAndFineSkipped()
+        public void Ean_NewAddedDuplicateUpdated_UnknownArticleSkipped()
         {
             string conn = Baza("CalraraEan", "INSERT INTO ARTIKLI_ATRIB (SIFRA_ARTIKLA, EAN_CODE, ATRIBUT1, ATRIBUT2, ATRIBUT3) VALUES ('000000001', '3800000000011', 'S', 'CRVENA', '001111111'), ('K7', '3800000000059', 'S', 'PLAVA', '005555555');" +
                 "INSERT INTO AVEKAT (PPKKAT, PSKGRU, POPKAT, PSKJEM, PINNIV, POPKBR, CIJENA, ATRIBUTI) VALUES ('K7', 'O1234 ', 'HLACE', 'kom', 'A', '-', 50, 'PLAVA')");
@@ -207,7 +207,7 @@ namespace PrinoMex.Tests
                 Pokreni(uvoz, "bw", w => Call(uvoz, "btnUvozAtributa_Click"));
             });
 
-            Assert.Equal(new[] { "000000001|3800000000011|L|001111111", "000000001|3800000000028|M|002222222", "K7|3800000000059|M|005555555" },
+            Assert.Equal(new[] { "000000001|3800000000011|L|001111111", "000000001|3800000000028|M|002222222", "000000001|3800000000042|XL|004444444", "K7|3800000000059|M|005555555" },
                 Upit(conn, "SELECT SIFRA_ARTIKLA, EAN_CODE, ATRIBUT1, ATRIBUT3 FROM ARTIKLI_ATRIB ORDER BY EAN_CODE").Select(r => string.Join("|", r.Select(v => v.ToString().Trim()))));
             Assert.Equal("CRVENA", Upit(conn, "SELECT ATRIBUT2 FROM ARTIKLI_ATRIB WHERE EAN_CODE = '3800000000028'").Single()[0]);
             Assert.Single(Upit(conn, "SELECT ID FROM ARHIVA_DATOTEKA WHERE MODULE_CODE = 'OVS_EAN'"));
@@ -261,7 +261,7 @@ namespace PrinoMex.Tests
         {
             string conn = Baza("CalraraMer", "INSERT INTO ARTIKLI_ATRIB (SIFRA_ARTIKLA, EAN_CODE) VALUES ('000000001', '3800000000011'), ('000000001', '3800000000028');" +
                 "INSERT INTO AVESTA (PPSSKL, PPSKAT, PIZKOL, PIZNCJ, PIZCJPVP, PIZCJPMP) VALUES ('0042', '000000001', 20, 7.5, 10, 12.5);" +
-                "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK, PIZZT3, PIZTOT, OBRACUNSKI_TECAJX100) VALUES ('1', 'KA', '0042', 'EUR', '001', 'P1', '2026-01-15', 50, 1000, 100);" +
+                "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK, PIZZT3, PIZTOT, OBRACUNSKI_TECAJX100) VALUES ('1', 'KA', '0042', 'EUR', '001', 'P1', '2026-01-15', 50, 1000, NULL);" +
                 "INSERT INTO AVEZAG (PPKBRD, PPSVRK, PPSSKL, PSKVAL, PSKRAD, PSKPAR, PDADOK) VALUES ('5', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-20'), ('6', 'MP', '0042', 'EUR', '001', 'P1', '2026-01-21')");
             string packing = Datoteka("DDT_0042.txt", Zapis(0, "HD", 2, "0001", 6, "0042"), PackingRed("000000001", "000000004", "3800000000011"), PackingRed("000000001", "000000006", "3800000000028"));
             Func<string, string, string, string> mer = (kod, kolicina, predznak) => Zapis(0, "MERCTRAN", 8, "0042", 12, "20260120", 20, "0001", 24, kod, 37, kolicina, 44, predznak, 118, "EUR", 121, "000000012500000");
@@ -271,7 +271,8 @@ namespace PrinoMex.Tests
                 mer("3800000000099", "0000001", " "),
                 mer("3800000000011", "0000100", " ").PadRight(165) + "X",
                 "FINE MER");
-            string drugi = Datoteka("MER_0042_2.txt", "INIT MER 20260121 0042", mer("3800000000011", "0000001", " "), "FINE MER");
+            string drugi = Datoteka("MER_0042_2.txt", "INIT MER 20260121 0042", mer("3800000000011", "0000001", " "),
+                mer("3800000000028", "0000002", " ").PadRight(140) + "FINE KNIT", "FINE MER");
 
             NaEkranu(uvoz =>
             {
@@ -290,10 +291,12 @@ namespace PrinoMex.Tests
                 }
             });
 
-            Assert.Equal(new[] { "KA|1|10", "MP|5|2", "MP|6|1" }, Upit(conn, "SELECT PPSVRK, PPSBRD, PIZKOU FROM AVEPRO WHERE PSKKAT = '000000001' ORDER BY PPSVRK, PPSBRD")
+            Assert.Equal(new[] { "KA|1|10", "MP|5|2", "MP|6|3" }, Upit(conn, "SELECT PPSVRK, PPSBRD, PIZKOU FROM AVEPRO WHERE PSKKAT = '000000001' ORDER BY PPSVRK, PPSBRD")
                 .Select(r => r[0].ToString().Trim() + "|" + r[1].ToString().Trim() + "|" + ((decimal)r[2]).ToString("0.##", CultureInfo.InvariantCulture)));
             Assert.Equal(7.5m, Upit(conn, "SELECT PIZCJN FROM AVEPRO WHERE PPSBRD = '5'").Single()[0]);
-            Assert.Equal(new[] { "KA|1|3800000000011|4", "KA|1|3800000000028|6", "MP|5|3800000000011|5", "MP|5|3800000000028|-3", "MP|6|3800000000011|1" },
+            // the packing list's document has no exchange rate: the invoice price is the foreign price
+            Assert.Equal(125m, Upit(conn, "SELECT FAKTURNA_VRIJEDNOST_UKUPNO FROM AVEPRO WHERE PPSVRK = 'KA'").Single()[0]);
+            Assert.Equal(new[] { "KA|1|3800000000011|4", "KA|1|3800000000028|6", "MP|5|3800000000011|5", "MP|5|3800000000028|-3", "MP|6|3800000000011|1", "MP|6|3800000000028|2" },
                 Upit(conn, "SELECT PPSVRK, PPKBRD, EAN_CODE, ULAZ FROM AVEPRO_ATRIB ORDER BY PPSVRK, PPKBRD, EAN_CODE")
                 .Select(r => r[0].ToString().Trim() + "|" + r[1].ToString().Trim() + "|" + r[2] + "|" + ((decimal)r[3]).ToString("0.##", CultureInfo.InvariantCulture)));
             Assert.Equal(new object[] { 15m, 15m, 25m }, Upit(conn, "SELECT PIZTOT, PIZTOT_UNOS, DEVIZNI_IZNOS FROM AVEZAG WHERE PPKBRD = '5'").Single());

@@ -274,9 +274,9 @@ namespace PrinoMex.Moduli.Calrara
                     foreach (string line in tmpList)
                     {
                         // Only lines carrying the "eanlist" marker are parsed; the check is
-                        // case-insensitive, and lines that also contain "init" or "fine" are
-                        // skipped even when they have the marker.
-                        if (line.ToLower().Contains("init") == false && line.ToLower().Contains("fine") == false && line.ToLower().Contains("eanlist"))
+                        // case-insensitive, and lines that start with "init" or "fine" are
+                        // skipped even when they have the marker (header and trailer).
+                        if (line.ToLower().StartsWith("init") == false && line.ToLower().StartsWith("fine") == false && line.ToLower().Contains("eanlist"))
                         {
                             this.Invoke(new Action(() =>
                             {

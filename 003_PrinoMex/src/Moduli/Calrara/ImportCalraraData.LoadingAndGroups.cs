@@ -153,7 +153,7 @@ namespace PrinoMex.Moduli.Calrara
 
                     foreach (var line in File.ReadAllLines(datoteka))
                     {
-                        if (line.ToLower().Contains("fine") || line.ToLower().Contains("init") || !line.ToLower().Contains("gdty") || line.TrimEnd().Length > 43)
+                        if (line.ToLower().StartsWith("fine") || line.ToLower().StartsWith("init") || !line.ToLower().Contains("gdty") || line.TrimEnd().Length > 43)
                         {
                             continue;
                         }

@@ -411,9 +411,9 @@ namespace PrinoMex.Moduli.Calrara
 
                                     // The exchange rate is stored multiplied by 100. Example: 12.5
                                     // × 750 / 100 = 93.75 per unit, and × 10 units = 937.50. When
-                                    // the rate is null, the multiplier is 1, so the result is the
-                                    // foreign price / 100.
-                                    artiklZaUnos.FAKTURNA_CIJENA = Math.Round(((artiklZaUnos.DEVIZNA_CIJENA * (racunKalkulacije.IsOBRACUNSKI_TECAJX100Null() ? 1 : racunKalkulacije.OBRACUNSKI_TECAJX100)) / 100), 2);
+                                    // the rate is null, the multiplier is 100 (a rate of 1), so the
+                                    // result is the foreign price.
+                                    artiklZaUnos.FAKTURNA_CIJENA = Math.Round(((artiklZaUnos.DEVIZNA_CIJENA * (racunKalkulacije.IsOBRACUNSKI_TECAJX100Null() ? 100 : racunKalkulacije.OBRACUNSKI_TECAJX100)) / 100), 2);
                                     artiklZaUnos.FAKTURNA_VRIJEDNOST = Math.Round(artiklZaUnos.FAKTURNA_CIJENA * artiklZaUnos.PIZKOU, 2);
                                     artiklZaUnos.FAKTURNA_VRIJEDNOST_UKUPNO = Math.Round(artiklZaUnos.FAKTURNA_CIJENA * artiklZaUnos.PIZKOU, 2);
 

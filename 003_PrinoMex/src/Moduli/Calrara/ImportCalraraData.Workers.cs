@@ -374,7 +374,7 @@ namespace PrinoMex.Moduli.Calrara
                     // ("fine") lines are skipped. Lines longer than 165 characters after TrimEnd
                     // are dropped. The shorter lines are padded to exactly 165, so every Substring
                     // below stays in range.
-                    if (!line.ToLower().Contains("fine") && !line.ToLower().Contains("init") && line.ToLower().Contains("merctran") && line.TrimEnd().Length <= 165)
+                    if (!line.ToLower().StartsWith("fine") && !line.ToLower().StartsWith("init") && line.ToLower().Contains("merctran") && line.TrimEnd().Length <= 165)
                     {
                         listatemp.Add(line.PadRight(165, ' '));
                     }

@@ -437,7 +437,7 @@ namespace PrinoMex.Moduli.Calrara
                         // A line is kept only if it is an item-list record, not a header or
                         // trailer record, and its trimmed length fits the 547-column layout. The
                         // ToLower calls make all three checks case-insensitive.
-                        if (!line.ToLower().Contains("fine") && !line.ToLower().Contains("init") && line.ToLower().Contains("itemlist") && line.TrimEnd().Length <= 547)
+                        if (!line.ToLower().StartsWith("fine") && !line.ToLower().StartsWith("init") && line.ToLower().Contains("itemlist") && line.TrimEnd().Length <= 547)
                         {
                             // Padding to 547 guarantees that every Substring below stays in range.
                             // The last field starts at 532 and is 15 wide, so it ends exactly at
