@@ -47,10 +47,11 @@ namespace PrinoMex.Tests
             string pos = PosDatabase();
             string dan = DateTime.Today.ToString("yyyy-MM-dd");
             Racun(pos, DateTime.Today);
-            TestDb.Execute(pos, $@"INSERT INTO MovementMaster (Type, MovementDoc, DateCreated) VALUES ('PL', 'PL123-4', '{dan}T08:00:00');
+            TestDb.Execute(pos, $@"INSERT INTO MovementMaster (Type, MovementDoc, DateCreated) VALUES ('PL', 'PL123-4', '{dan}T08:00:00'), ('DDI', 'DD55', '{dan}T09:00:00');
                 INSERT INTO MovementSlave (MovementMasterId, MovedQty, SKUStyle, Season, SKUSize, SKUColor, SKUTypeCode, ShippingDate, SuggestedPrice,
                     ItemMediumCost, SifraEvvaren) VALUES (1, 3, 'STYLE1', 'SE24', 'M', 'RED', 'A', '{dan}', 100, 40, 'R1'),
-                    (1, 1, 'STYLE2', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R2'), (1, 1, 'STYLE3', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R4')");
+                    (1, 1, 'STYLE2', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R2'), (1, 1, 'STYLE3', 'S24', 'L', 'BLUE', 'A', '{dan}', 100, 40, 'R4'),
+                    (2, 1, 'STYLE1', 'SE24', 'M', 'RED', 'A', '{dan}', 100, 40, 'R1')");
             // delivered R2 (stock 3) shares its EAN and attributes with R3 (stock 4); delivered R4 has no stock row in the store
             TestDb.Execute(pos, @"INSERT INTO TB_ARTIKLI (CH_SIFRA_ARTIKLA, CH_SIFRA_ARTIKLA_ROBNO) VALUES ('STYLE2', 'R2'), ('STYLE2', 'R3'), ('STYLE3', 'R4');
                 INSERT INTO TB_ARTIKLI_ATRIBUTI (ID_ARTIKLI, CH_EAN, CH_ATRIBUT_1, CH_ATRIBUT_2, CH_ATRIBUT_6, CH_ATRIBUT_10) VALUES
@@ -70,6 +71,8 @@ namespace PrinoMex.Tests
                 {
                     form.Controls.Add(izvoz);
                     form.Show();
+                    // today as a picker holds it, with the time of day
+                    Field<DateTimePicker>(izvoz, "txtDatum").Value = DateTime.Now;
                     Field<Button>(izvoz, "btnPokreniUvoz").PerformClick();
                     string zip = Directory.GetFiles(exportDir, "INFOS_" + wu + "_" + DateTime.Today.ToString("yyyyMMdd") + "_*.zip").Single();
                     ok = File.Exists(Path.ChangeExtension(zip, ".ok"));
@@ -93,6 +96,8 @@ namespace PrinoMex.Tests
             XElement supplier = store.Element("date").Element("movements").Element("externalSupplier");
             Assert.Equal("PL LOAD", (string)supplier.Element("description"));
             Assert.Equal("123", (string)supplier.Element("movement").Element("MRefDoc"));
+            // an internal movement without a sender code
+            Assert.Equal("DD55", (string)store.Element("date").Element("movements").Element("internalSupplier").Element("movement").Element("MRefDoc"));
             XElement onHand = store.Element("stock").Element("onHand");
             Assert.Equal(5, (int)onHand.Element("onHandQty"));
             Assert.Equal(2, (int)onHand.Element("TransitOutQty"));
@@ -236,6 +241,52 @@ namespace PrinoMex.Tests
                     xml.Position = 0;
                     Assert.Equal(dan.Day, (int)XDocument.Load(xml).Descendants("onHandQty").Single());
                 }
+        }
+
+        [Fact]
+        public void BulkExport_Today_SendsAnInternalMovementWithoutSenderCode()
+        {
+            string pos = PosDatabase();
+            string dan = DateTime.Today.ToString("yyyy-MM-dd");
+            TestDb.Execute(pos, $@"INSERT INTO MovementMaster (Type, MovementDoc, DateCreated) VALUES ('DDU', 'DD56', '{dan}T09:00:00');
+                INSERT INTO MovementSlave (MovementMasterId, MovedQty, SKUStyle, Season, SKUSize, SKUColor, SKUTypeCode, ShippingDate, SuggestedPrice,
+                    ItemMediumCost, SifraEvvaren) VALUES (1, 1, 'STYLE1', 'SE24', 'M', 'RED', 'A', '{dan}', 100, 40, 'R1')");
+            string response = "";
+            Assert.True(TransferAPIComunicator.AddNewTransferWU(new TransferWU { CompanyCode = "C1", WUCode = wu, WUinternal = "04", Active = 1 }, ref response), response);
+            HelpMethods.SetKey(RegistryNames.AdminPass, "admin", RegistryValueKind.String, "");
+            UiHelper.RunSta(() =>
+            {
+                var izvoz = new IzvozPOSXml("test");
+                using (var form = new Form())
+                {
+                    form.Controls.Add(izvoz);
+                    form.Show();
+                    var marshal = new Control();
+                    marshal.CreateControl();
+                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
+                    UiHelper.OnForm<AdminLogin>(d =>
+                    {
+                        d.Controls.OfType<TextBox>().Single().Text = "admin";
+                        d.Controls.OfType<Button>().Single(b => b.Text == "PRIJAVA").PerformClick();
+                        return true;
+                    });
+                    Field<Button>(izvoz, "btnAdmin").PerformClick();
+                    // the period is today to today; the upload has no server here and fails after the file is written
+                    var skupni = Field<Button>(izvoz, "btnBulkMikrostrategija");
+                    skupni.PerformClick();
+                    while (!skupni.Enabled)
+                        Application.DoEvents();
+                }
+            });
+
+            string zip = Directory.GetFiles(exportDir, "INFOS_" + wu + "_" + DateTime.Today.ToString("yyyyMMdd") + "_*.zip").Single();
+            using (var archive = Ionic.Zip.ZipFile.Read(zip))
+            using (var xml = new MemoryStream())
+            {
+                archive.Single().Extract(xml);
+                xml.Position = 0;
+                Assert.Equal("DD56", (string)XDocument.Load(xml).Descendants("internalSupplier").Single().Element("movement").Element("MRefDoc"));
+            }
         }
 
         private static void Racun(string pos, DateTime dan)

@@ -346,7 +346,7 @@ namespace PrinoMex.Moduli.Transferi
                             }
                             else
                             {
-                                REST.TransferWU _entitet = listaWU.Where(x => x.WUinternal.Trim() == slave.SenderCode.Trim()).FirstOrDefault();
+                                REST.TransferWU _entitet = slave.IsSenderCodeNull() ? null : listaWU.Where(x => x.WUinternal.Trim() == slave.SenderCode.Trim()).FirstOrDefault();
                                 if (_entitet != null)
                                 {
                                     _internalSup.benId = _entitet.WUCode;
@@ -798,7 +798,7 @@ namespace PrinoMex.Moduli.Transferi
                             }
                             else
                             {
-                                REST.TransferWU _entitet = listaWU.Where(x => x.WUinternal.Trim() == slave.SenderCode.Trim()).FirstOrDefault();
+                                REST.TransferWU _entitet = slave.IsSenderCodeNull() ? null : listaWU.Where(x => x.WUinternal.Trim() == slave.SenderCode.Trim()).FirstOrDefault();
                                 if (_entitet != null)
                                 {
                                     _internalSup.benId = _entitet.WUCode;

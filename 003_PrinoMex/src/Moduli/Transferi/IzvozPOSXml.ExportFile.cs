@@ -399,7 +399,7 @@ namespace PrinoMex.Moduli.Transferi {
                             else
                             {
                                 int j=0;
-                                var r = listaWU.Where(x=>x.WUinternal.Trim()== s.SenderCode.Trim()).FirstOrDefault();
+                                var r = s.IsSenderCodeNull() ? null : listaWU.Where(x=>x.WUinternal.Trim()== s.SenderCode.Trim()).FirstOrDefault();
                                 if(r != null){
                                 sup.benId               = r.WUCode;}
 
@@ -489,7 +489,7 @@ namespace PrinoMex.Moduli.Transferi {
                     }));
                     // For today the transit rows are rebuilt from the transfer service. For a past
                     // date, stored rows are reused below.
-                    if (datum2 == DateTime.Today)
+                    if (datum2.Date == DateTime.Today)
                     {
                         movTransitTA.FillBy(dsTransfer.MovementTransitInfo, datum2);
                         if (dsTransfer.MovementTransitInfo.Count > 0)
@@ -871,7 +871,7 @@ namespace PrinoMex.Moduli.Transferi {
                             }
                             else
                             {
-                                var r = listaWU.Where(x => x.WUinternal.Trim() == s.SenderCode.Trim()).FirstOrDefault();
+                                var r = s.IsSenderCodeNull() ? null : listaWU.Where(x => x.WUinternal.Trim() == s.SenderCode.Trim()).FirstOrDefault();
                                 if (r != null)
                                 {
                                     sup.benId = r.WUCode;
