@@ -76,13 +76,7 @@ namespace PrinoMex.Tests
                     Field<Button>(izvoz, "btnPokreniUvoz").PerformClick();
                     string zip = Directory.GetFiles(exportDir, "INFOS_" + wu + "_" + DateTime.Today.ToString("yyyyMMdd") + "_*.zip").Single();
                     ok = File.Exists(Path.ChangeExtension(zip, ".ok"));
-                    using (var archive = Ionic.Zip.ZipFile.Read(zip))
-                    using (var xml = new MemoryStream())
-                    {
-                        archive.Single().Extract(xml);
-                        xml.Position = 0;
-                        store = XDocument.Load(xml).Root.Element("store");
-                    }
+                    store = Izvoz(zip).Root.Element("store");
                     Field<Button>(izvoz, "btnPokreniUvoz").PerformClick();
                 }
             });
@@ -218,10 +212,6 @@ namespace PrinoMex.Tests
                 {
                     form.Controls.Add(izvoz);
                     form.Show();
-                    // Mono posts every BackgroundWorker completion to the first UI thread of the process
-                    var marshal = new Control();
-                    marshal.CreateControl();
-                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
                     foreach (DateTime dan in dani)
                     {
                         Field<DateTimePicker>(izvoz, "txtDatum").Value = dan;
@@ -234,13 +224,7 @@ namespace PrinoMex.Tests
             });
 
             foreach (DateTime dan in dani)
-                using (var archive = Ionic.Zip.ZipFile.Read(Path.Combine(exportDir, "INFOS_" + wu + "_" + dan.ToString("yyyyMMdd") + "_205959.zip")))
-                using (var xml = new MemoryStream())
-                {
-                    archive.Single().Extract(xml);
-                    xml.Position = 0;
-                    Assert.Equal(dan.Day, (int)XDocument.Load(xml).Descendants("onHandQty").Single());
-                }
+                Assert.Equal(dan.Day, (int)Izvoz(Path.Combine(exportDir, "INFOS_" + wu + "_" + dan.ToString("yyyyMMdd") + "_205959.zip")).Descendants("onHandQty").Single());
         }
 
         [Fact]
@@ -261,9 +245,6 @@ namespace PrinoMex.Tests
                 {
                     form.Controls.Add(izvoz);
                     form.Show();
-                    var marshal = new Control();
-                    marshal.CreateControl();
-                    typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static)?.SetValue(null, marshal);
                     UiHelper.OnForm<AdminLogin>(d =>
                     {
                         d.Controls.OfType<TextBox>().Single().Text = "admin";
@@ -280,12 +261,18 @@ namespace PrinoMex.Tests
             });
 
             string zip = Directory.GetFiles(exportDir, "INFOS_" + wu + "_" + DateTime.Today.ToString("yyyyMMdd") + "_*.zip").Single();
+            Assert.Equal("DD56", (string)Izvoz(zip).Descendants("internalSupplier").Single().Element("movement").Element("MRefDoc"));
+        }
+
+        /// <summary>The XML document inside an export's zip.</summary>
+        private static XDocument Izvoz(string zip)
+        {
             using (var archive = Ionic.Zip.ZipFile.Read(zip))
             using (var xml = new MemoryStream())
             {
                 archive.Single().Extract(xml);
                 xml.Position = 0;
-                Assert.Equal("DD56", (string)XDocument.Load(xml).Descendants("internalSupplier").Single().Element("movement").Element("MRefDoc"));
+                return XDocument.Load(xml);
             }
         }
 
